@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace UnityExtensions.Tween;
+
+[Serializable]
+public class TweenRectTransformAnchorMax : TweenVector2<RectTransform>
+{
+    public override unsafe Vector2 current
+    {
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29288, XrefRangeEnd = 29293)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr* param = null;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_current_Public_Virtual_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29298, XrefRangeEnd = 29301)]
+    public unsafe TweenRectTransformAnchorMax()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr))
+    {
+        IntPtr exception;
+        IntPtr* param = null;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_current_Public_Virtual_get_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_current_Public_Virtual_set_Void_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static TweenRectTransformAnchorMax()
+    {
+        Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Tween", "TweenRectTransformAnchorMax");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr);
+        NativeMethodInfoPtr_get_current_Public_Virtual_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr, 100664146);
+        NativeMethodInfoPtr_set_current_Public_Virtual_set_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr, 100664147);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TweenRectTransformAnchorMax>.NativeClassPtr, 100664148);
+    }
+
+    public TweenRectTransformAnchorMax(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

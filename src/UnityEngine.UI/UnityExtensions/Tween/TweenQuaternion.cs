@@ -1,0 +1,43 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace UnityExtensions.Tween;
+
+public class TweenQuaternion<TTarget> : TweenFromTo<Quaternion, TTarget> where TTarget : UnityEngine.Object
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Interpolate_Public_Virtual_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+	[CallerCount(144)]
+	[CachedScanResults(RefRangeStart = 29661, RefRangeEnd = 29805, XrefRangeStart = 29661, XrefRangeEnd = 29805, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe TweenQuaternion()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		IntPtr** ptr = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	static TweenQuaternion()
+	{
+		Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Tween", "TweenQuaternion`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TTarget>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr);
+		NativeMethodInfoPtr_Interpolate_Public_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr, 100664264);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr, 100664265);
+	}
+
+	public TweenQuaternion(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace UnityExtensions.Paths
+{
+	public class BezierPathWithRotation : BezierPath<BezierNodeWithRotation>
+	{
+	}
+}

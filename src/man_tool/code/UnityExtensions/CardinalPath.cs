@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+namespace UnityExtensions.Paths
+{
+	[Serializable]
+	public class CardinalNode : Path.Node
+	{
+		public Vector3 position;
+
+		public float tension;
+	}
+
+	public class CardinalPath<Node> : Path<Node> where Node : CardinalNode, new()
+	{
+		protected CardinalPath()
+		{
+		}
+	}
+
+	public class CardinalPath : CardinalPath<CardinalNode>
+	{
+	}
+}
