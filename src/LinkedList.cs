@@ -113,6 +113,7 @@ namespace UnityExtensions
             public T value
             {
                 get;
+                set;
             }
         }
 

@@ -17,7 +17,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_get_filePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_get_filePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -29,7 +29,7 @@ namespace UnityExtensions.Save
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -41,7 +41,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeleteTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeleteTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(Task.Type*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -51,7 +51,7 @@ namespace UnityExtensions.Save
         public unsafe DeleteTask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeleteTask>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         static DeleteTask()

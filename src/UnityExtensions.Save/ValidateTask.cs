@@ -17,7 +17,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_filePaths_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_filePaths_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 Il2CppStringArray result;
@@ -39,7 +39,7 @@ namespace UnityExtensions.Save
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_filePaths_Internal_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_filePaths_Internal_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -51,7 +51,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_fileExists_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_fileExists_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 Il2CppStructArray<bool> result;
@@ -73,7 +73,7 @@ namespace UnityExtensions.Save
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_fileExists_Internal_set_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_fileExists_Internal_set_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -85,7 +85,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValidateTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValidateTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(Task.Type*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -95,7 +95,7 @@ namespace UnityExtensions.Save
         public unsafe ValidateTask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValidateTask>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

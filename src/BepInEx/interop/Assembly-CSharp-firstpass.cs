@@ -139,6 +139,46 @@ namespace UnityExtensions
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct GUILayoutScrollViewScope
 	{
+		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, Il2CppReferenceArray<GUILayoutOption> options)
+		{
+			if (options == null)
+			{
+				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
+			}
+			IntPtr obj;
+			IntPtr intPtr;
+			fixed (Vector2* scroll = &scrollPosition)
+			{
+				void** ptr = stackalloc void*[2];
+				*ptr = scroll;
+				ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
+			}
+			Il2CppException.RaiseExceptionIfNecessary(obj);
+			return *(GUILayoutScrollViewScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, Il2CppReferenceArray<GUILayoutOption> options)
+		{
+			if (options == null)
+			{
+				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
+			}
+			IntPtr obj;
+			IntPtr intPtr;
+			fixed (Vector2* scroll = &scrollPosition)
+			{
+				void** ptr = stackalloc void*[4];
+				*ptr = scroll;
+				ptr[1] = &alwaysShowHorizontal;
+				ptr[2] = &alwaysShowVertical;
+				ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Boolean_Boolean_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
+			}
+			Il2CppException.RaiseExceptionIfNecessary(obj);
+			return *(GUILayoutScrollViewScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
 		public static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, params GUILayoutOption[] options)
 		{
 			return GUILayoutScrollViewScope.New(ref scrollPosition, new Il2CppReferenceArray<GUILayoutOption>(options));

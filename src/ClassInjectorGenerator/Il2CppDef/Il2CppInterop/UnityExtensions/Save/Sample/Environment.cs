@@ -36,7 +36,7 @@ public class Environment : MonoBehaviour
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_instance_Public_Static_get_Environment_0, IntPtr.Zero, (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_instance_Public_Static_get_Environment_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ret != IntPtr.Zero) ? new Environment(ret) : null;
         }
@@ -47,7 +47,7 @@ public class Environment : MonoBehaviour
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-            IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_set_instance_Private_Static_set_Void_Environment_0, IntPtr.Zero, (void**) args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_set_instance_Private_Static_set_Void_Environment_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -59,7 +59,7 @@ public class Environment : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -71,7 +71,7 @@ public class Environment : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -86,7 +86,7 @@ public class Environment : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -99,7 +99,7 @@ public class Environment : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -110,7 +110,7 @@ public class Environment : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -120,7 +120,7 @@ public class Environment : MonoBehaviour
     {
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,0 +1,105 @@
+// Stand-in for the Unity engine's scene side (the engine can't be had here): game objects keep their components, Destroy, Time and the loaded scenes, as plain state.
+using System;
+using System.Collections.Generic;
+using GameAssembly;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public partial class Object
+    {
+        static readonly HashSet<IntPtr> Destroyed = new();
+        static readonly HashSet<IntPtr> Kept = new();
+
+        /// <summary>Whether the object has been destroyed (Unity's null check).</summary>
+        public bool destroyed => Destroyed.Contains(Pointer);
+
+        /// <summary>Whether the object survives scene loads.</summary>
+        public bool dontDestroyOnLoad => Kept.Contains(Pointer);
+
+        public static void Destroy(Object obj)
+        {
+            if (obj == null || !Destroyed.Add(obj.Pointer)) return;
+            if (obj is GameObject gameObject)
+                foreach (Component component in gameObject.components)
+                    Destroyed.Add(component.Pointer);
+        }
+
+        public static void DontDestroyOnLoad(Object target) => Kept.Add(target.Pointer);
+    }
+
+    public class GameObject : Object
+    {
+        static readonly Dictionary<IntPtr, List<Component>> Components = new();
+
+        static GameObject() { Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"); }
+        public GameObject(IntPtr pointer) : base(pointer) { }
+        public GameObject(string name) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            Game.SetField(Pointer, "m_Name", IL2CPP.ManagedStringToIl2Cpp(name));
+            Components[Pointer] = new List<Component>();
+            All.Add(this);
+        }
+
+        /// <summary>Every game object made with a name, in order.</summary>
+        internal static readonly List<GameObject> All = new();
+
+        public string name => IL2CPP.Il2CppStringToManaged(Game.GetField<IntPtr>(Pointer, "m_Name"));
+
+        internal List<Component> components => Components.TryGetValue(Pointer, out var list) ? list : new List<Component>();
+
+        public T AddComponent<T>() where T : Component
+        {
+            T component = typeof(T).GetConstructor(Type.EmptyTypes) != null
+                ? Activator.CreateInstance<T>()
+                : (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            Components[Pointer].Add(component);
+            return component;
+        }
+
+        public bool TryGetComponent<T>(out T component) where T : Component
+        {
+            foreach (Component c in components)
+                if (c is T t && !c.destroyed) { component = t; return true; }
+            component = null;
+            return false;
+        }
+    }
+
+    public static class Time
+    {
+        public static float timeScale { get; set; } = 1f;
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float fixedUnscaledDeltaTime => timeScale == 0f ? fixedDeltaTime : fixedDeltaTime / timeScale;
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+        internal int m_Handle;
+        public string name => SceneManager.Names[m_Handle];
+        public int handle => m_Handle;
+    }
+
+    public static class SceneManager
+    {
+        internal static readonly List<string> Names = new();
+        static readonly List<Scene> Loaded = new();
+
+        public static int sceneCount => Loaded.Count;
+
+        public static Scene GetSceneAt(int index) => Loaded[index];
+
+        /// <summary>Creates an empty scene at run time and adds it to the loaded scenes.</summary>
+        public static Scene CreateScene(string sceneName)
+        {
+            Names.Add(sceneName);
+            var scene = new Scene { m_Handle = Names.Count - 1 };
+            Loaded.Add(scene);
+            return scene;
+        }
+
+    }
+}
