@@ -321,6 +321,7 @@ namespace UnityExtensions.Save
         static MultiSaveManager()
         {
             Il2CppClassPointerStore<MultiSaveManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Save", "MultiSaveManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MultiSaveManager>.NativeClassPtr);
             NativeFieldInfoPtr_ManagerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiSaveManager>.NativeClassPtr, "ManagerName");
             NativeFieldInfoPtr_QueueSavePrefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiSaveManager>.NativeClassPtr, "QueueSavePrefix");
             NativeFieldInfoPtr_SlotSavePrefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiSaveManager>.NativeClassPtr, "SlotSavePrefix");

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityExtensions
 {
@@ -23,6 +24,34 @@ namespace UnityExtensions
         private static readonly nint NativeMethodInfoPtr_Write_Public_Static_Void_TextWriter_IList_1_T_String_Int32_Int32_0;
         private static readonly nint NativeMethodInfoPtr_WriteBinary_Public_Static_Void_Stream_Int32_0;
         private static readonly nint NativeMethodInfoPtr_ReadBinaryInt32_Public_Static_Int32_Stream_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static IOExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions", "IOExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Register_Public_Static_Void_Func_2_BinaryReader_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "System.Void", "System.Func<System.IO.BinaryReader,T>");
+            NativeMethodInfoPtr_Register_Public_Static_Void_Action_2_BinaryWriter_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "System.Void", "System.Action<System.IO.BinaryWriter,T>");
+            NativeMethodInfoPtr_Register_Public_Static_Void_Action_2_TextWriter_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "System.Void", "System.Action<System.IO.TextWriter,T>");
+            NativeMethodInfoPtr_Register_Public_Static_Void_TryParseFunc_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "System.Void", "UnityExtensions.IOExtensions.TryParseFunc<T>");
+            NativeMethodInfoPtr_Read_Public_Static_T_BinaryReader_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "T", "System.IO.BinaryReader");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.BinaryWriter", "T");
+            NativeMethodInfoPtr_Write_Public_Static_Void_TextWriter_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.TextWriter", "T");
+            NativeMethodInfoPtr_WriteLine_Public_Static_Void_TextWriter_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WriteLine", "System.Void", "System.IO.TextWriter", "T");
+            NativeMethodInfoPtr_TryParse_Public_Static_Boolean_String_byref_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryParse", "System.Boolean", "System.String", "T&");
+            NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IList_1_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "System.Void", "System.IO.BinaryReader", "System.Collections.Generic.IList<T>", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IList_1_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.BinaryWriter", "System.Collections.Generic.IList<T>", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_byref_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "System.Void", "System.IO.BinaryReader", "T[]&");
+            NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IList_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "System.Void", "System.IO.BinaryReader", "System.Collections.Generic.IList<T>");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IList_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.BinaryWriter", "System.Collections.Generic.IList<T>");
+            NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Read", "System.Void", "System.IO.BinaryReader", "System.Collections.Generic.IDictionary<TKey,TValue>");
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.BinaryWriter", "System.Collections.Generic.IDictionary<TKey,TValue>");
+            NativeMethodInfoPtr_Write_Public_Static_Void_TextWriter_IList_1_T_String_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Write", "System.Void", "System.IO.TextWriter", "System.Collections.Generic.IList<T>", "System.String", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_WriteBinary_Public_Static_Void_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WriteBinary", "System.Void", "System.IO.Stream", "System.Int32");
+            NativeMethodInfoPtr_ReadBinaryInt32_Public_Static_Int32_Stream_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReadBinaryInt32", "System.Int32", "System.IO.Stream");
+        }
+
 
 
 		static public unsafe void Register<T>(Il2CppSystem.Func<Il2CppSystem.IO.BinaryReader, T> read)
@@ -136,6 +165,14 @@ namespace UnityExtensions
             private static readonly nint NativeFieldInfoPtr_write;
             private static readonly nint NativeFieldInfoPtr_tryParse;
 
+            static TextIO()
+            {
+                Il2CppClassPointerStore<TextIO<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "TextIO`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextIO<T>>.NativeClassPtr);
+                NativeFieldInfoPtr_write = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextIO<T>>.NativeClassPtr, "write");
+                NativeFieldInfoPtr_tryParse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TextIO<T>>.NativeClassPtr, "tryParse");
+            }
+
             public TextIO(nint pointer) : base(pointer)
             {
             }
@@ -167,6 +204,14 @@ namespace UnityExtensions
 		{
 			private static readonly nint NativeFieldInfoPtr_read;
 			private static readonly nint NativeFieldInfoPtr_write;
+
+			static BinaryIO()
+			{
+				Il2CppClassPointerStore<BinaryIO<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "BinaryIO`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BinaryIO<T>>.NativeClassPtr);
+				NativeFieldInfoPtr_read = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BinaryIO<T>>.NativeClassPtr, "read");
+				NativeFieldInfoPtr_write = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BinaryIO<T>>.NativeClassPtr, "write");
+			}
 
 			public BinaryIO(nint pointer) : base(pointer)
 			{
@@ -203,6 +248,16 @@ namespace UnityExtensions
 			private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_byref_T_AsyncCallback_Object_0;
 			private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_byref_T_IAsyncResult_0;
 
+			static TryParseFunc()
+			{
+				Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "TryParseFunc`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr);
+				NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_String_byref_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr, false, "Invoke", "System.Boolean", "System.String", "T&");
+				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_byref_T_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "System.String", "T&", "System.AsyncCallback", "System.Object");
+				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_byref_T_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TryParseFunc<T>>.NativeClassPtr, false, "EndInvoke", "System.Boolean", "T&", "System.IAsyncResult");
+			}
+
 			public TryParseFunc(nint pointer) : base(pointer)
 			{
 			}
@@ -211,87 +266,87 @@ namespace UnityExtensions
 
         private sealed class MethodInfoStoreGeneric_Register_Public_Static_Void_Func_2_BinaryReader_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Register_Public_Static_Void_Func_2_BinaryReader_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Register_Public_Static_Void_Action_2_BinaryWriter_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Register_Public_Static_Void_Action_2_BinaryWriter_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Register_Public_Static_Void_Action_2_TextWriter_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Register_Public_Static_Void_Action_2_TextWriter_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Register_Public_Static_Void_TryParseFunc_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Register_Public_Static_Void_TryParseFunc_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Read_Public_Static_T_BinaryReader_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_T_BinaryReader_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_TextWriter_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_TextWriter_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_WriteLine_Public_Static_Void_TextWriter_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WriteLine_Public_Static_Void_TextWriter_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_TryParse_Public_Static_Boolean_String_byref_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryParse_Public_Static_Boolean_String_byref_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Read_Public_Static_Void_BinaryReader_IList_1_T_Int32_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IList_1_T_Int32_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_IList_1_T_Int32_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IList_1_T_Int32_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Read_Public_Static_Void_BinaryReader_byref_Il2CppArrayBase_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_byref_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Read_Public_Static_Void_BinaryReader_IList_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IList_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_IList_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IList_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Read_Public_Static_Void_BinaryReader_IDictionary_2_TKey_TValue_0<TKey, TValue>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Read_Public_Static_Void_BinaryReader_IDictionary_2_TKey_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_BinaryWriter_IDictionary_2_TKey_TValue_0<TKey, TValue>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_IDictionary_2_TKey_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Write_Public_Static_Void_TextWriter_IList_1_T_String_Int32_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Write_Public_Static_Void_TextWriter_IList_1_T_String_Int32_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -19,4 +19,15 @@ static unsafe class Native
     public static T Arg<T>(IntPtr* args, int i) where T : unmanaged => *(T*)args[i];
 
     public static string Str(IntPtr* args, int i) => Game.ReadString(args[i]);
+
+    /// <summary>Calls a method of a native object as the game does: through the object's own class, arguments as IL2CPP passes them.</summary>
+    public static IntPtr Call<T>(IntPtr self, uint token, params IntPtr[] args)
+    {
+        fixed (IntPtr* a = args)
+        {
+            IntPtr result = Game.Invoke(Game.VirtualMethod(self, Game.GetMethod(Class<T>(), token)), self, (void**)a, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result;
+        }
+    }
 }

@@ -110,6 +110,17 @@ public sealed partial class BinarySaveRegistry : BinarySave
 		}
 	}
 
+	public unsafe BinarySaveRegistry(Il2CppReferenceArray<IBinarySaveItem> items)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinarySaveRegistry>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(items);
+		IntPtr method = NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IBinarySaveItem_0;
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public BinarySaveRegistry(params IBinarySaveItem[] items)
 		: this(new Il2CppReferenceArray<IBinarySaveItem>(items))
 	{

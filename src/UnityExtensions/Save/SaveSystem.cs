@@ -114,15 +114,17 @@ public class SaveSystem : Il2CppSystem.Object
 
     public unsafe bool hasTask => *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(GetHasTaskMethod, null));
 
-    public unsafe event Il2CppSystem.Action<Task>? taskCompleted
+    public unsafe void add_taskCompleted(Il2CppSystem.Action<Task>? value)
     {
-        add
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             Invoke(AddTaskCompletedMethod, (void**)args);
         }
-        remove
+    }
+
+    public unsafe void remove_taskCompleted(Il2CppSystem.Action<Task>? value)
+    {
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);

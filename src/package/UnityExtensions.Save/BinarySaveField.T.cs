@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
 using UnityExtensions.Save;
 
 namespace UnityExtensions.Save;
@@ -8,7 +9,11 @@ namespace UnityExtensions.Save;
 /// Defines a save field that is recorded to and restored from binary data
 /// through a getter and a setter.
 /// </summary>
-public class BinarySaveField<T> : Il2CppSystem.Object, IBinarySaveItem, IMeasurable {
+public class BinarySaveField<T> : Il2CppSystem.Object {
+	static BinarySaveField() {
+		ClassInjector.RegisterTypeInIl2Cpp<BinarySaveField<T>>(new RegisterTypeOptions { Interfaces = new[] { typeof(IBinarySaveItem), typeof(IMeasurable) } });
+	}
+
 	[HideFromIl2Cpp] readonly Action<T> _setValue;
 	[HideFromIl2Cpp] readonly Func<T> _getValue;
 	[HideFromIl2Cpp] readonly T _defaultValue;
@@ -35,20 +40,20 @@ public class BinarySaveField<T> : Il2CppSystem.Object, IBinarySaveItem, IMeasura
 	}
 
 	/// <inheritdoc/>
-	void IBinarySaveItem.Restore(Il2CppSystem.IO.BinaryReader reader) {
+	public void Restore(Il2CppSystem.IO.BinaryReader reader) {
 		_setValue((T)BinarySaving.Converters<T>.Read(reader));
 	}
 	/// <inheritdoc/>
-	void IBinarySaveItem.Record(Il2CppSystem.IO.BinaryWriter writer) {
+	public void Record(Il2CppSystem.IO.BinaryWriter writer) {
 		BinarySaving.Converters<T>.Write(writer, _getValue());
 	}
 	/// <inheritdoc/>
-	void IBinarySaveItem.Reset() {
+	public void Reset() {
 		_setValue(_defaultValue);
 	}
 
 	/// <inheritdoc/>
-	uint IMeasurable.approximateSize {
+	public uint approximateSize {
 		get {
 			return BinarySaving.Converters<T>.GetApproximateSize(_getValue());
 		}
