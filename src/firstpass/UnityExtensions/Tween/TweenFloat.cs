@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 namespace UnityExtensions.Tween
 {
-	public class TweenFloat<TTarget> : TweenFromTo<float> where TTarget : UnityEngine.Object
+	public class TweenFloat<TTarget> : TweenFromTo<float, TTarget> where TTarget : UnityEngine.Object
 	{
 		[CallerCount(144)]
 		[CachedScanResults(RefRangeStart = 29661, RefRangeEnd = 29805, XrefRangeStart = 29661, XrefRangeEnd = 29805, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
