@@ -27,6 +27,15 @@ where T : class, new()
     }
 
     [CallerCount(0)]
+    public unsafe ObjectPool(int quantity = 0) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPool<T>>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&quantity);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     public override unsafe T CreateInstance()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -9,11 +9,23 @@ namespace UnityExtensions.Paths
 		public Vector3 position;
 
 		public float tension;
+
+		public CardinalNode()
+		{
+		}
+
+		public CardinalNode(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	public class CardinalPath<Node> : Path<Node> where Node : CardinalNode, new()
 	{
 		protected CardinalPath()
+		{
+		}
+
+		public CardinalPath(IntPtr pointer) : base(pointer)
 		{
 		}
 	}
