@@ -1,6 +1,8 @@
 // Stand-in for the Unity engine's scene side (the engine can't be had here): game objects keep their components, Destroy, Time and the loaded scenes, as plain state.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using GameAssembly;
 using Il2CppInterop.Runtime;
 
@@ -64,6 +66,41 @@ namespace UnityEngine
             component = null;
             return false;
         }
+    }
+
+    /// <summary>The engine's loop, for the host side (tests, example) to drive in place of the player.</summary>
+    public static class EngineLoop
+    {
+        static readonly HashSet<IntPtr> Started = new();
+
+        /// <summary>Runs the <c>[RuntimeInitializeOnLoadMethod]</c> methods of the assemblies, in Unity's load order.</summary>
+        public static void Start(params Assembly[] assemblies)
+        {
+            var order = new[] { RuntimeInitializeLoadType.SubsystemRegistration, RuntimeInitializeLoadType.AfterAssembliesLoaded,
+                RuntimeInitializeLoadType.BeforeSplashScreen, RuntimeInitializeLoadType.BeforeSceneLoad, RuntimeInitializeLoadType.AfterSceneLoad };
+            var methods = assemblies.SelectMany(a => a.GetTypes())
+                .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                .Select(m => (method: m, attribute: m.GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>()))
+                .Where(m => m.attribute != null)
+                .OrderBy(m => Array.IndexOf(order, m.attribute.loadType));
+            foreach (var (method, _) in methods)
+                method.Invoke(null, null);
+        }
+
+        /// <summary>One frame: the live components, by execution order, get Start (once), then FixedUpdate, Update and LateUpdate.</summary>
+        public static void Frame()
+        {
+            var live = GameObject.All.Where(g => !g.destroyed).SelectMany(g => g.components).Where(c => !c.destroyed)
+                .OrderBy(c => c.GetType().GetCustomAttribute<DefaultExecutionOrderAttribute>(true)?.order ?? 0).ToList();
+            foreach (Component component in live)
+                if (Started.Add(component.Pointer)) Send(component, "Start");
+            foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate" })
+                foreach (Component component in live)
+                    Send(component, message);
+        }
+
+        static void Send(Component component, string message) =>
+            component.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)?.Invoke(component, null);
     }
 
     public static class Time

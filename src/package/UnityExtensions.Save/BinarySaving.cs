@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Il2CppSystem.IO;
+using UnityExtensions;
 
 namespace UnityExtensions.Save;
 
@@ -42,6 +43,17 @@ public static class BinarySaving {
 	public static class Converters<T> {
 		static Converter converter {
 			get {
+				if (RegisterIOMethodAttribute.TryGetIOMethod<T>(out var write, out var read)) {
+					return new Converter {
+						read = r => read(r),
+						write = (w, v) => write(w, (T)v),
+						size = v => {
+							var stream = new MemoryStream();
+							write(new BinaryWriter(stream), (T)v);
+							return (uint)stream.Length;
+						},
+					};
+				}
 				Type type = typeof(T).IsEnum ? Enum.GetUnderlyingType(typeof(T)) : typeof(T);
 				if (_converters.TryGetValue(type, out var converter)) return converter;
 				throw new NotSupportedException($"No binary converter for {typeof(T)}.");
