@@ -22,7 +22,6 @@ namespace GameAssembly
         {
             public IntPtr Handle, Type, Definition, Enclosing;
             public string Name;
-            public IntPtr[] Arguments = Array.Empty<IntPtr>();
             public bool IsValueType, Initialized;
             public int ValueSize;
             public Dictionary<string, IntPtr> Nested = new();
@@ -35,7 +34,6 @@ namespace GameAssembly
         {
             public IntPtr Class, Definition, ReflectionObject;
             public string Key;
-            public IntPtr[] Arguments = Array.Empty<IntPtr>();
         }
 
         static readonly object Lock = new();
@@ -107,7 +105,6 @@ namespace GameAssembly
                     var names = Array.ConvertAll(arguments, a => Class(a).Name);
                     def.Nested[key] = handle = NewClass(def.Name + "<" + string.Join(",", names) + ">");
                     Classes[handle].Definition = definition;
-                    Classes[handle].Arguments = arguments;
                     Classes[handle].IsValueType = def.IsValueType;
                 }
                 return handle;
@@ -123,8 +120,6 @@ namespace GameAssembly
         public static string ClassName(IntPtr klass) => Class(klass).Name;
         public static IntPtr ClassGetType(IntPtr klass) => Class(klass).Type;
         public static IntPtr ClassFromType(IntPtr type) { lock (Lock) return ClassesByType.TryGetValue(type, out var info) ? info.Handle : IntPtr.Zero; }
-        public static IntPtr GenericDefinition(IntPtr klass) => Class(klass).Definition;
-        public static IntPtr[] GenericArguments(IntPtr klass) => Class(klass).Arguments;
 
         /// <summary>Marks a class as a value type; <paramref name="size"/> 0 lays its fields out compactly, 16 bytes each.</summary>
         public static void MarkValueType(IntPtr klass, int size = 0)
@@ -241,15 +236,6 @@ namespace GameAssembly
             return obj;
         }
 
-        /// <summary>Boxes a value of the game's type <typeparamref name="T"/> into a new object of class <paramref name="klass"/>.</summary>
-        public static IntPtr Box<T>(IntPtr klass, T value) where T : unmanaged
-        {
-            IntPtr obj = Alloc(HeaderSize + Math.Max(sizeof(T), ValueSize(klass)));
-            *(IntPtr*)obj = klass;
-            *(T*)(obj + HeaderSize) = value;
-            return obj;
-        }
-
         public static IntPtr Unbox(IntPtr obj)
         {
             if (obj == IntPtr.Zero)
@@ -331,8 +317,6 @@ namespace GameAssembly
 
         public static void SetBody(IntPtr klass, string key, NativeBody body) { lock (Lock) Bodies[(klass, key)] = body; }
 
-        public static void ClearBodies() { lock (Lock) { Bodies.Clear(); Calls.Clear(); } }
-
         static NativeBody BodyOf(MethodInfo m)
         {
             lock (Lock)
@@ -395,11 +379,8 @@ namespace GameAssembly
             string key = def.Key + "<" + string.Join(",", Array.ConvertAll(arguments, a => ClassName(a))) + ">";
             IntPtr handle = GetMethod(def.Class, key);
             Method(handle).Definition = method;
-            Method(handle).Arguments = arguments;
             return handle;
         }
-
-        public static IntPtr[] MethodGenericArguments(IntPtr method) => Method(method).Arguments;
 
         /// <summary>The System.Type object of a type handle (one per type).</summary>
         public static IntPtr TypeObject(IntPtr type)

@@ -54,7 +54,6 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_class_from_type(IntPtr type) => Game.ClassFromType(type);
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => Game.ClassGetType(klass);
-        public static bool il2cpp_class_is_valuetype(IntPtr klass) => Game.IsValueType(klass);
         public static uint il2cpp_field_get_offset(IntPtr field) => Game.FieldOffset(field);
         public static void il2cpp_field_static_get_value(IntPtr field, void* value) => Game.GetStatic(field, value);
         public static void il2cpp_field_static_set_value(IntPtr field, void* value) => Game.SetStatic(field, value);

@@ -23,10 +23,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             Pointer = ClassInjector.NewNativeObject(this);
         }
-
-        public T Cast<T>() where T : Il2CppObjectBase => TryCast<T>() ?? throw new InvalidCastException("cannot cast " + Game.ClassName(Game.ClassOf(Pointer)) + " to " + typeof(T));
-
-        public T TryCast<T>() where T : Il2CppObjectBase => this as T ?? Marshalling.FromPointer<T>(Pointer);
     }
 }
 

@@ -5,18 +5,21 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.IO
 {
-    public class Stream : Object
+    internal static class Native
     {
-        static Stream() { Il2CppClassPointerStore<Stream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "Stream"); }
-        public Stream(IntPtr pointer) : base(pointer) { }
-
         /// <summary>A native object of <paramref name="klass"/> holding <paramref name="managed"/>.</summary>
-        protected static IntPtr New(IntPtr klass, object managed)
+        public static IntPtr New(IntPtr klass, object managed)
         {
             IntPtr obj = IL2CPP.il2cpp_object_new(klass);
             Game.Bind(obj, managed);
             return obj;
         }
+    }
+
+    public class Stream : Object
+    {
+        static Stream() { Il2CppClassPointerStore<Stream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "Stream"); }
+        public Stream(IntPtr pointer) : base(pointer) { }
 
         /// <summary>The System.IO stream behind this object.</summary>
         public System.IO.Stream Managed => (System.IO.Stream)Game.GetManaged(Pointer);
@@ -29,8 +32,8 @@ namespace Il2CppSystem.IO
     {
         static MemoryStream() { Il2CppClassPointerStore<MemoryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream"); }
         public MemoryStream(IntPtr pointer) : base(pointer) { }
-        public MemoryStream() : base(New(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, new System.IO.MemoryStream())) { }
-        public MemoryStream(byte[] buffer) : base(New(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, new System.IO.MemoryStream(buffer))) { }
+        public MemoryStream() : base(Native.New(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, new System.IO.MemoryStream())) { }
+        public MemoryStream(byte[] buffer) : base(Native.New(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr, new System.IO.MemoryStream(buffer))) { }
         public byte[] ToArray() => ((System.IO.MemoryStream)Managed).ToArray();
     }
 
@@ -38,14 +41,8 @@ namespace Il2CppSystem.IO
     {
         static BinaryWriter() { Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryWriter"); }
         public BinaryWriter(IntPtr pointer) : base(pointer) { }
-        public BinaryWriter(Stream output) : base(New(output)) { }
-
-        static IntPtr New(Stream output)
-        {
-            IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr);
-            Game.Bind(obj, new System.IO.BinaryWriter(output.Managed, System.Text.Encoding.UTF8, true));
-            return obj;
-        }
+        public BinaryWriter(Stream output)
+            : base(Native.New(Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr, new System.IO.BinaryWriter(output.Managed, System.Text.Encoding.UTF8, true))) { }
 
         System.IO.BinaryWriter Managed => (System.IO.BinaryWriter)Game.GetManaged(Pointer);
 
@@ -66,14 +63,8 @@ namespace Il2CppSystem.IO
     {
         static BinaryReader() { Il2CppClassPointerStore<BinaryReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryReader"); }
         public BinaryReader(IntPtr pointer) : base(pointer) { }
-        public BinaryReader(Stream input) : base(New(input)) { }
-
-        static IntPtr New(Stream input)
-        {
-            IntPtr obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinaryReader>.NativeClassPtr);
-            Game.Bind(obj, new System.IO.BinaryReader(input.Managed, System.Text.Encoding.UTF8, true));
-            return obj;
-        }
+        public BinaryReader(Stream input)
+            : base(Native.New(Il2CppClassPointerStore<BinaryReader>.NativeClassPtr, new System.IO.BinaryReader(input.Managed, System.Text.Encoding.UTF8, true))) { }
 
         System.IO.BinaryReader Managed => (System.IO.BinaryReader)Game.GetManaged(Pointer);
 
