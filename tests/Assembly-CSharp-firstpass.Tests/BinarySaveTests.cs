@@ -44,13 +44,16 @@ public unsafe class BinarySaveTests
 
         registry.Record(new BinaryWriter(stream));
         byte[] bytes = stream.ToArray();
-        level = 0;
-        name = null;
-        registry.Restore(new BinaryReader(new MemoryStream(bytes)));
+        int loadedLevel = 0;
+        string loadedName = null;
+        var loaded = new BinarySaveRegistry(
+            new IBinarySaveItem(new BinarySaveField<int>(v => loadedLevel = v, () => loadedLevel).Pointer),
+            new IBinarySaveItem(new BinarySaveField<string>(v => loadedName = v, () => loadedName).Pointer));
+        loaded.Restore(new BinaryReader(new MemoryStream(bytes)));
 
         Assert.Equal(new byte[] { 7, 0, 0, 0, 3, (byte)'A', (byte)'d', (byte)'a' }, bytes);
-        Assert.Equal(7, level);
-        Assert.Equal("Ada", name);
+        Assert.Equal(7, loadedLevel);
+        Assert.Equal("Ada", loadedName);
         Assert.Equal(11u, registry.approximateSize);
     }
 
