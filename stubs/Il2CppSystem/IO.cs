@@ -48,7 +48,6 @@ namespace Il2CppSystem.IO
 
         public void Write(bool value) => Managed.Write(value);
         public void Write(byte value) => Managed.Write(value);
-        public void Write(byte[] buffer) => Managed.Write(buffer);
         public void Write(short value) => Managed.Write(value);
         public void Write(int value) => Managed.Write(value);
         public void Write(uint value) => Managed.Write(value);
@@ -56,7 +55,6 @@ namespace Il2CppSystem.IO
         public void Write(float value) => Managed.Write(value);
         public void Write(double value) => Managed.Write(value);
         public void Write(string value) => Managed.Write(value);
-        public void Flush() => Managed.Flush();
     }
 
     public class BinaryReader : Object
@@ -70,7 +68,6 @@ namespace Il2CppSystem.IO
 
         public bool ReadBoolean() => Managed.ReadBoolean();
         public byte ReadByte() => Managed.ReadByte();
-        public byte[] ReadBytes(int count) => Managed.ReadBytes(count);
         public short ReadInt16() => Managed.ReadInt16();
         public int ReadInt32() => Managed.ReadInt32();
         public uint ReadUInt32() => Managed.ReadUInt32();

@@ -49,7 +49,6 @@ namespace Il2CppSystem
     {
         static Exception() { Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception"); }
         public Exception(IntPtr pointer) : base(pointer) { }
-        public string Message => Game.ExceptionMessage(Pointer);
     }
 
     public class IAsyncResult : Il2CppObjectBase

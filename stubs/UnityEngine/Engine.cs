@@ -11,13 +11,9 @@ namespace UnityEngine
     public partial class Object
     {
         static readonly HashSet<IntPtr> Destroyed = new();
-        static readonly HashSet<IntPtr> Kept = new();
 
         /// <summary>Whether the object has been destroyed (Unity's null check).</summary>
         public bool destroyed => Destroyed.Contains(Pointer);
-
-        /// <summary>Whether the object survives scene loads.</summary>
-        public bool dontDestroyOnLoad => Kept.Contains(Pointer);
 
         public static void Destroy(Object obj)
         {
@@ -27,7 +23,8 @@ namespace UnityEngine
                     Destroyed.Add(component.Pointer);
         }
 
-        public static void DontDestroyOnLoad(Object target) => Kept.Add(target.Pointer);
+        /// <summary>Scenes are never unloaded here, so every object already survives.</summary>
+        public static void DontDestroyOnLoad(Object target) { }
     }
 
     public class GameObject : Object
@@ -45,8 +42,6 @@ namespace UnityEngine
 
         /// <summary>Every game object made with a name, in order.</summary>
         internal static readonly List<GameObject> All = new();
-
-        public string name => IL2CPP.Il2CppStringToManaged(Game.GetField<IntPtr>(Pointer, "m_Name"));
 
         internal List<Component> components => Components.TryGetValue(Pointer, out var list) ? list : new List<Component>();
 
@@ -117,7 +112,6 @@ namespace UnityEngine.SceneManagement
     {
         internal int m_Handle;
         public string name => SceneManager.Names[m_Handle];
-        public int handle => m_Handle;
     }
 
     public static class SceneManager
