@@ -31,6 +31,27 @@ public unsafe class PathAndPoolTests
     }
 
     [Fact]
+    public void PathsAndNodesAreMadeAsTheirOwnGameClasses()
+    {
+        var constructed = new System.Collections.Generic.List<IntPtr>();
+        foreach (IntPtr klass in new[] { Native.Class<CardinalPath>(), Native.Class<CardinalNode>(), Native.Class<BezierPathWithRotation>() })
+            Game.SetBody(klass, ".ctor()", (self, args) => { constructed.Add(self); return IntPtr.Zero; });
+        Native.On<Path<CardinalNode>>(100664404, (self, args) => Native.Box(Game.GetField<int>(self, "_count")));
+        IntPtr gamePath = Game.NewObject(Native.Class<CardinalPath>());
+        Game.SetField(gamePath, "_count", 4);
+
+        var path = new CardinalPath();
+        var node = new CardinalNode();
+        var bezier = new BezierPathWithRotation();
+
+        Assert.Equal(new[] { path.Pointer, node.Pointer, bezier.Pointer }, constructed);
+        Assert.Equal(Native.Class<CardinalPath>(), Game.ClassOf(path.Pointer));
+        Assert.Equal(Native.Class<CardinalNode>(), Game.ClassOf(node.Pointer));
+        Assert.Equal(Native.Class<BezierPathWithRotation>(), Game.ClassOf(bezier.Pointer));
+        Assert.Equal(4, new CardinalPath(gamePath).nodeCount);
+    }
+
+    [Fact]
     public void MoverReadsPathDistanceAndLocationFromTheGame()
     {
         var path = new CardinalPathWithRotation();
