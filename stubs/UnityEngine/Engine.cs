@@ -45,8 +45,11 @@ namespace UnityEngine
 
         internal List<Component> components => Components.TryGetValue(Pointer, out var list) ? list : new List<Component>();
 
+        /// <summary>As the engine does, a managed class is added only once it has an IL2CPP class (injected ones are registered).</summary>
         public T AddComponent<T>() where T : Component
         {
+            if (Il2CppClassPointerStore<T>.NativeClassPtr == IntPtr.Zero)
+                throw new InvalidOperationException(typeof(T) + " has no il2cpp class; register it with ClassInjector");
             T component = typeof(T).GetConstructor(Type.EmptyTypes) != null
                 ? Activator.CreateInstance<T>()
                 : (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -116,7 +119,8 @@ namespace UnityEngine.SceneManagement
 
     public static class SceneManager
     {
-        internal static readonly List<string> Names = new();
+        /// <summary>Scene names by handle; handle 0 is the default scene, which is no loaded scene.</summary>
+        internal static readonly List<string> Names = new() { null };
         static readonly List<Scene> Loaded = new();
 
         public static int sceneCount => Loaded.Count;

@@ -13,15 +13,17 @@ public class RuntimeUtilitiesTests
     public void UpdateCallbacksRunOnTheEnginesFrames()
     {
         EngineLoop.Start(typeof(RuntimeUtilities).Assembly);
-        int calls = 0;
+        int calls = 0, onceCalls = 0;
         Action callback = () => calls++;
 
         RuntimeUtilities.AddUpdate(UpdateMode.Standard, callback);
+        RuntimeUtilities.AddUpdate(UpdateMode.Ignore, () => onceCalls++);
         EngineLoop.Frame();
         RuntimeUtilities.RemoveUpdate(UpdateMode.Standard, callback);
         EngineLoop.Frame();
 
         Assert.Equal(1, calls);
+        Assert.Equal(1, onceCalls);
         Assert.NotNull(RuntimeUtilities.materialPropertyBlockPool);
     }
 
@@ -62,6 +64,7 @@ public class RuntimeUtilitiesTests
         Assert.Equal(SceneManager.sceneCount - 1, RuntimeUtilities.FindSceneIndex(s => s.name == "Level1"));
         Assert.Equal("Menu", RuntimeUtilities.FindScene(s => s.name == "Menu").name);
         Assert.Equal(-1, RuntimeUtilities.FindSceneIndex(s => s.name == "Credits"));
+        Assert.Null(RuntimeUtilities.FindScene(s => s.name == "Credits").name);
         Assert.Throws<ArgumentNullException>(() => RuntimeUtilities.FindScene(null));
     }
 

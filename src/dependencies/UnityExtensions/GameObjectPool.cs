@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
@@ -21,8 +20,6 @@ namespace UnityExtensions
         {
         }
 
-        readonly Stack<GameObject> _returned = new Stack<GameObject>();
-
         /// <summary> 还可放回对象的次数 </summary>
         public int returnCount { get; set; }
 
@@ -30,7 +27,6 @@ namespace UnityExtensions
         public void Return(GameObject gameObject)
         {
             returnCount--;
-            _returned.Push(gameObject);
         }
     }
 }

@@ -75,10 +75,13 @@ namespace UnityExtensions
         [DefaultExecutionOrder(XCoroutine.OnBeforFrameExecutionOrder + 2)]
         public class GlobalComponent : ScriptableComponent
         {
+            static GlobalComponent() => Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp<GlobalComponent>();
+            public GlobalComponent(IntPtr pointer) : base(pointer) { }
             void Start() => print("全局游戏对象开始工作。");
-            void FixedUpdate() => fixedUpdate?.Invoke();
-            void Update() => update?.Invoke();
-            void LateUpdate() => lateUpdate?.Invoke();
+            void FixedUpdate() { fixedUpdate?.Invoke(); fixedFrameCount++; RaiseOnce(ref fixedUpdateOnce); }
+            void Update() { update?.Invoke(); RaiseOnce(ref updateOnce); }
+            void LateUpdate() { lateUpdate?.Invoke(); RaiseOnce(ref lateUpdateOnce); }
+            static void RaiseOnce(ref Action once) { Action callbacks = once; once = null; callbacks?.Invoke(); }
         }
         #endregion
         #endregion
