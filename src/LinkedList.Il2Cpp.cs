@@ -33,10 +33,22 @@ namespace UnityExtensions
         public void Remove(int id)
         {
             var node = _array[id];
-            if (node.previous >= 0) _array[node.previous].next = node.next;
-            else _first = node.next;
-            if (node.next >= 0) _array[node.next].previous = node.previous;
-            else _last = node.previous;
+            if (node.previous >= 0)
+            {
+                _array[node.previous].next = node.next;
+            }
+            else
+            {
+                _first = node.next;
+            }
+            if (node.next >= 0)
+            {
+                _array[node.next].previous = node.previous;
+            }
+            else
+            {
+                _last = node.previous;
+            }
             _array[id] = default;
             _emptyIds.Push(id);
         }

@@ -50,10 +50,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
+    /// <summary>Objects by pointer; value-type elements (proxies of <c>Il2CppSystem.ValueType</c>) stand inline, handed out boxed.</summary>
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
+        static readonly bool ValueTypeElements = typeof(Il2CppSystem.ValueType).IsAssignableFrom(typeof(T));
+
+        static int ElementSize => ValueTypeElements ? Game.ValueSize(Il2CppClassPointerStore<T>.NativeClassPtr) : IntPtr.Size;
+
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppReferenceArray(long size) : base(New(size, IntPtr.Size)) { }
+        public Il2CppReferenceArray(long size) : base(New(size, ElementSize)) { }
         public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
@@ -61,8 +66,21 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public override T this[int index]
         {
-            get { CheckIndex(index); return Marshalling.FromPointer<T>(((IntPtr*)Data)[index]); }
-            set { CheckIndex(index); ((IntPtr*)Data)[index] = value?.Pointer ?? IntPtr.Zero; }
+            get
+            {
+                CheckIndex(index);
+                if (ValueTypeElements)
+                    return Marshalling.FromPointer<T>(Game.Box(Il2CppClassPointerStore<T>.NativeClassPtr, (void*)(Data + index * ElementSize)));
+                return Marshalling.FromPointer<T>(((IntPtr*)Data)[index]);
+            }
+            set
+            {
+                CheckIndex(index);
+                if (ValueTypeElements)
+                    Buffer.MemoryCopy((void*)Game.Unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(Data + index * ElementSize), ElementSize, ElementSize);
+                else
+                    ((IntPtr*)Data)[index] = value?.Pointer ?? IntPtr.Zero;
+            }
         }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);

@@ -11,7 +11,7 @@ using Xunit;
 public unsafe class BinarySaveTests
 {
     /// <summary>The game's BinarySaveRegistry: keeps its items and records, restores and measures each through its interfaces.</summary>
-    public static void PlayRegistry()
+    private static void PlayRegistry()
     {
         Native.On<BinarySaveRegistry>(100664657, (self, args) => { Game.SetField(self, "_items", args[0]); return IntPtr.Zero; });
         Native.On<BinarySaveRegistry>(100664659, (self, args) => ForEach(self, item => Native.Call<IBinarySaveItem>(item, 100664629, args[0])));

@@ -54,4 +54,29 @@ public unsafe class MultiSaveManagerTests
         Assert.True(info.exists);
         Assert.Equal("Slot 1", info.description.title);
     }
+
+    [Fact]
+    public void SlotSavesReadTheSaveInfosInlineInTheGamesArray()
+    {
+        IntPtr info = Native.Class<MultiSaveManager.SaveInfo>();
+        int id = (int)Game.FieldOffset(Game.GetField(info, "id")) - Game.HeaderSize;
+        int description = (int)Game.FieldOffset(Game.GetField(info, "description")) - Game.HeaderSize;
+        int title = (int)Game.FieldOffset(Game.GetField(Native.Class<SaveDescription>(), "title")) - Game.HeaderSize;
+        Game.MarkValueType(info, description + Game.ValueSize(Native.Class<SaveDescription>())); // the game's layout: the description inline, last
+        int size = Game.ValueSize(info);
+        IntPtr slots = Game.NewArray(info, 2, size);
+        for (int i = 0; i < 2; i++)
+        {
+            IntPtr element = slots + Game.ArrayDataOffset + i * size;
+            *(MultiSaveManager.SaveId*)(element + id) = new MultiSaveManager.SaveId { isSlot = true, index = i };
+            *(IntPtr*)(element + description + title) = Game.NewString("Slot " + i);
+        }
+        var manager = new MultiSaveManager(Game.NewObject(Native.Class<MultiSaveManager>()));
+        Game.SetField(manager.Pointer, "_slotSaves", slots);
+
+        Assert.Equal(0, manager._slotSaves[0].id.index);
+        Assert.Equal(1, manager._slotSaves[1].id.index);
+        Assert.Equal("Slot 0", manager._slotSaves[0].description.title);
+        Assert.Equal("Slot 1", manager._slotSaves[1].description.title);
+    }
 }

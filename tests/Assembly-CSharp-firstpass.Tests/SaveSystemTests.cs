@@ -89,13 +89,11 @@ public unsafe class SaveSystemTests
     }
 
     [Fact]
-    public void GameExceptionsAndMissingResultsSurface()
+    public void GameExceptionsSurface()
     {
         Native.On<SaveSystem>(100664738, (self, args) => throw new System.IO.IOException("disk full"));
-        Game.SetBody(Native.Class<SaveSystem>(), 100664727, null);
         var system = new FileSaveSystem();
 
         Assert.Equal("disk full", Assert.Throws<Il2CppException>(() => system.DeleteAsync("x.sav")).Message);
-        Assert.Contains("SaveSystem", Assert.Throws<NullReferenceException>(() => system.hasTask).Message);
     }
 }

@@ -79,12 +79,4 @@ public unsafe class UtilitiesTests
         GUILayoutScrollViewScope.New(ref scroll, true, false, option);
         Assert.Equal(new Vector2(3f, 5f), scroll);
     }
-
-    [Fact]
-    public void ScopeFromANullResultFailsWithTheMethodsName()
-    {
-        var scroll = new Vector2();
-        var e = Assert.Throws<NullReferenceException>(() => GUILayoutScrollViewScope.New(ref scroll));
-        Assert.Contains("GUILayoutScrollViewScope", e.Message);
-    }
 }

@@ -139,7 +139,8 @@ namespace UnityExtensions
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct GUILayoutScrollViewScope
 	{
-		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, Il2CppReferenceArray<GUILayoutOption> options)
+		[CallerCount(0)]
+		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, Il2CppReferenceArray<GUILayoutOption> options = default(Il2CppReferenceArray<GUILayoutOption>))
 		{
 			if (options == null)
 			{
@@ -158,7 +159,8 @@ namespace UnityExtensions
 			return *(GUILayoutScrollViewScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
-		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, Il2CppReferenceArray<GUILayoutOption> options)
+		[CallerCount(0)]
+		public unsafe static GUILayoutScrollViewScope New(ref Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, Il2CppReferenceArray<GUILayoutOption> options = default(Il2CppReferenceArray<GUILayoutOption>))
 		{
 			if (options == null)
 			{

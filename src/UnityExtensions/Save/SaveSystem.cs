@@ -116,20 +116,16 @@ public class SaveSystem : Il2CppSystem.Object
 
     public unsafe void add_taskCompleted(Il2CppSystem.Action<Task>? value)
     {
-        {
-            nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            Invoke(AddTaskCompletedMethod, (void**)args);
-        }
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        Invoke(AddTaskCompletedMethod, (void**)args);
     }
 
     public unsafe void remove_taskCompleted(Il2CppSystem.Action<Task>? value)
     {
-        {
-            nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            Invoke(RemoveTaskCompletedMethod, (void**)args);
-        }
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        Invoke(RemoveTaskCompletedMethod, (void**)args);
     }
 
     public unsafe void Wait()
