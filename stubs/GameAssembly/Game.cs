@@ -47,7 +47,6 @@ namespace GameAssembly
         static readonly Dictionary<(IntPtr, string), NativeBody> Bodies = new();
         static readonly Dictionary<IntPtr, object> Managed = new();
         static readonly Dictionary<IntPtr, IntPtr> TypeObjects = new();
-        static string _lastMethod;
 
         /// <summary>Every call that reached <see cref="Invoke"/>, in order.</summary>
         public static readonly List<Call> Calls = new();
@@ -239,7 +238,7 @@ namespace GameAssembly
         public static IntPtr Unbox(IntPtr obj)
         {
             if (obj == IntPtr.Zero)
-                throw new NullReferenceException("cannot unbox a null result of " + (_lastMethod ?? "a native call"));
+                throw new NullReferenceException("cannot unbox a null result");
             return obj + HeaderSize;
         }
 
@@ -343,7 +342,6 @@ namespace GameAssembly
         {
             exc = IntPtr.Zero;
             MethodInfo m = Method(method);
-            _lastMethod = MethodName(method);
             NativeBody body = BodyOf(m);
             lock (Lock) Calls.Add(new Call(m.Class, m.Key, obj));
             if (body == null) return IntPtr.Zero;
