@@ -16,8 +16,9 @@ namespace UnityExtensions
             Initialize();
         }
 
-        public LinkedList()
+        public LinkedList() : base(ClassInjector.DerivedConstructorPointer<LinkedList<T>>())
         {
+            ClassInjector.DerivedConstructorBody(this);
             Initialize();
         }
 

@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using GameAssembly;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
@@ -16,12 +15,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
         {
             if (pointer == IntPtr.Zero) throw new NullReferenceException("null il2cpp object pointer");
             Pointer = pointer;
-        }
-
-        /// <summary>For classes derived in managed code: a native object of the class injected for this type.</summary>
-        protected Il2CppObjectBase()
-        {
-            Pointer = ClassInjector.NewNativeObject(this);
         }
     }
 }

@@ -11,8 +11,8 @@ namespace Il2CppSystem
     {
         static Object() { Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object"); }
         public Object(IntPtr pointer) : base(pointer) { }
-        /// <summary>A native object: of class System.Object, or of the injected class of a managed subclass.</summary>
-        public Object() : base() { }
+        /// <summary>A native object of class System.Object, whatever the managed subclass (injected ones pass their own).</summary>
+        public Object() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
     }
 
     public class ValueType : Object

@@ -8,28 +8,24 @@ namespace UnityEngine
     {
         static Object() { Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object"); }
         public Object(IntPtr pointer) : base(pointer) { }
-        protected Object() : base() { }
     }
 
     public class Component : Object
     {
         static Component() { Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component"); }
         public Component(IntPtr pointer) : base(pointer) { }
-        protected Component() : base() { }
     }
 
     public class Behaviour : Component
     {
         static Behaviour() { Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour"); }
         public Behaviour(IntPtr pointer) : base(pointer) { }
-        protected Behaviour() : base() { }
     }
 
     public class MonoBehaviour : Behaviour
     {
         static MonoBehaviour() { Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour"); }
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
-        protected MonoBehaviour() : base() { }
         public static void print(object message) => Console.WriteLine(message);
     }
 

@@ -67,6 +67,7 @@ public unsafe class BinarySaveTests
         var field = new BinarySaveField<Difficulty>(v => difficulty = v, () => difficulty, Difficulty.Easy);
         var stream = new MemoryStream();
 
+        Assert.Equal(Native.Class<BinarySaveField<Difficulty>>(), Game.ClassOf(field.Pointer));
         new IBinarySaveItem(field.Pointer).Record(new BinaryWriter(stream));
         new IBinarySaveItem(field.Pointer).Reset();
         Assert.Equal(Difficulty.Easy, difficulty);

@@ -62,12 +62,16 @@ public unsafe class PathAndPoolTests
         var node = new CardinalNodeWithRotation();
 
         node.rotation = new Quaternion(0f, 0.7f, 0f, 0.7f);
+        node.position = new Vector3(1f, 2f, 3f);
+        Game.SetField(node.Pointer, "tension", 0.25f);
 
         Assert.Equal(path.Pointer, mover.path.Pointer);
         Assert.Equal(12.5f, mover.distance);
         Assert.Equal(2, mover.location.index);
         Assert.Equal(0.5f, mover.location.time);
         Assert.Equal(new Quaternion(0f, 0.7f, 0f, 0.7f), node.rotation);
+        Assert.Equal(new Vector3(1f, 2f, 3f), new CardinalNode(node.Pointer).position);
+        Assert.Equal(0.25f, node.tension);
     }
 
     [Fact]

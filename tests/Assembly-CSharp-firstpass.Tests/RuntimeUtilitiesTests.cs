@@ -13,17 +13,27 @@ public class RuntimeUtilitiesTests
     public void UpdateCallbacksRunOnTheEnginesFrames()
     {
         EngineLoop.Start(typeof(RuntimeUtilities).Assembly);
-        int calls = 0, onceCalls = 0;
-        Action callback = () => calls++;
+        int calls = 0, ignoreCalls = 0, united = 0, fixedWaits = 0, frameEnds = 0, onceCalls = 0;
+        Action callback = () => calls++, ignoring = () => ignoreCalls++;
 
         RuntimeUtilities.AddUpdate(UpdateMode.Standard, callback);
-        RuntimeUtilities.AddUpdate(UpdateMode.Ignore, () => onceCalls++);
+        RuntimeUtilities.AddUpdate(UpdateMode.Ignore, ignoring);
+        RuntimeUtilities.unitedUpdate += () => united++;
+        RuntimeUtilities.waitForFixedUpdate += () => fixedWaits++;
+        RuntimeUtilities.waitForEndOfFrame += () => frameEnds++;
+        RuntimeUtilities.unitedUpdateOnce += () => onceCalls++;
+        RuntimeUtilities.waitForFixedUpdateOnce += () => onceCalls++;
+        RuntimeUtilities.waitForEndOfFrameOnce += () => onceCalls++;
         EngineLoop.Frame();
         RuntimeUtilities.RemoveUpdate(UpdateMode.Standard, callback);
         EngineLoop.Frame();
+        RuntimeUtilities.RemoveUpdate(UpdateMode.Ignore, ignoring);
+        EngineLoop.Frame();
 
         Assert.Equal(1, calls);
-        Assert.Equal(1, onceCalls);
+        Assert.Equal(2, ignoreCalls);
+        Assert.Equal(new[] { 3, 3, 3 }, new[] { united, fixedWaits, frameEnds });
+        Assert.Equal(3, onceCalls);
         Assert.NotNull(RuntimeUtilities.materialPropertyBlockPool);
     }
 

@@ -16,8 +16,9 @@ namespace UnityExtensions
         {
         }
 
-        public GameObjectPool() : base()
+        public GameObjectPool() : base(ClassInjector.DerivedConstructorPointer<GameObjectPool>())
         {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         /// <summary> 还可放回对象的次数 </summary>

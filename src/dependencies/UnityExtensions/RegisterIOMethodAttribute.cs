@@ -39,13 +39,13 @@ namespace UnityExtensions
             {
                 if (_registered) return;
                 _registered = true;
+                var assembly = typeof(RegisterIOMethodAttribute).Assembly;
+                foreach (var type in RuntimeUtilities.allAssemblyTypes)
+                    if (type.Assembly == assembly || Array.Exists(type.Assembly.GetReferencedAssemblies(), name => name.Name == assembly.GetName().Name))
+                        foreach (var method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                            if (method.IsDefined(typeof(RegisterIOMethodAttribute), false))
+                                method.Invoke(null, null);
             }
-            var assembly = typeof(RegisterIOMethodAttribute).Assembly;
-            foreach (var type in RuntimeUtilities.allAssemblyTypes)
-                if (type.Assembly == assembly || Array.Exists(type.Assembly.GetReferencedAssemblies(), name => name.Name == assembly.GetName().Name))
-                    foreach (var method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (method.IsDefined(typeof(RegisterIOMethodAttribute), false))
-                            method.Invoke(null, null);
         }
     }
 

@@ -78,9 +78,9 @@ namespace UnityExtensions
             static GlobalComponent() => Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp<GlobalComponent>();
             public GlobalComponent(IntPtr pointer) : base(pointer) { }
             void Start() => print("全局游戏对象开始工作。");
-            void FixedUpdate() { fixedUpdate?.Invoke(); fixedFrameCount++; RaiseOnce(ref fixedUpdateOnce); }
+            void FixedUpdate() { fixedUpdate?.Invoke(); fixedFrameCount++; RaiseOnce(ref fixedUpdateOnce); unitedUpdate?.Invoke(); RaiseOnce(ref unitedUpdateOnce); waitForFixedUpdate?.Invoke(); RaiseOnce(ref waitForFixedUpdateOnce); }
             void Update() { update?.Invoke(); RaiseOnce(ref updateOnce); }
-            void LateUpdate() { lateUpdate?.Invoke(); RaiseOnce(ref lateUpdateOnce); }
+            void LateUpdate() { lateUpdate?.Invoke(); RaiseOnce(ref lateUpdateOnce); waitForEndOfFrame?.Invoke(); RaiseOnce(ref waitForEndOfFrameOnce); }
             static void RaiseOnce(ref Action once) { Action callbacks = once; once = null; callbacks?.Invoke(); }
         }
         #endregion
@@ -103,7 +103,7 @@ namespace UnityExtensions
                     update += callback;
                     break;
                 case UpdateMode.Ignore:
-                    updateOnce += callback;
+                    update += callback;
                     break;
                 default:
                     break;
@@ -119,7 +119,7 @@ namespace UnityExtensions
                     update -= callback;
                     break;
                 case UpdateMode.Ignore:
-                    updateOnce -= callback;
+                    update -= callback;
                     break;
                 default:
                     break;

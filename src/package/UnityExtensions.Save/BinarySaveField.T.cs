@@ -33,7 +33,8 @@ public class BinarySaveField<T> : Il2CppSystem.Object {
 	/// <param name="getValue">The getter method to retrieve the value.</param>
 	/// <param name="defaultValue">The default value. Defaults to default(T).</param>
 	[HideFromIl2Cpp]
-	public BinarySaveField(Action<T> setValue, Func<T> getValue, T defaultValue = default) {
+	public BinarySaveField(Action<T> setValue, Func<T> getValue, T defaultValue = default) : base(ClassInjector.DerivedConstructorPointer<BinarySaveField<T>>()) {
+		ClassInjector.DerivedConstructorBody(this);
 		_setValue = setValue;
 		_getValue = getValue;
 		_defaultValue = defaultValue;

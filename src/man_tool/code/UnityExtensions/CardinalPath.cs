@@ -8,9 +8,21 @@ namespace UnityExtensions.Paths
 	[Serializable]
 	public class CardinalNode : Path.Node
 	{
-		public Vector3 position;
+		public unsafe Vector3 position
+		{
+			get { return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)); }
+			set { *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value; }
+		}
 
-		public float tension;
+		public unsafe float tension
+		{
+			get { return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tension)); }
+			set { *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tension)) = value; }
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_position;
+
+		private static readonly IntPtr NativeFieldInfoPtr_tension;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -26,6 +38,8 @@ namespace UnityExtensions.Paths
 		{
 			Il2CppClassPointerStore<CardinalNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Paths", "CardinalNode");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CardinalNode>.NativeClassPtr);
+			NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalNode>.NativeClassPtr, "position");
+			NativeFieldInfoPtr_tension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardinalNode>.NativeClassPtr, "tension");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardinalNode>.NativeClassPtr, false, ".ctor", "System.Void");
 		}
 
