@@ -25,21 +25,21 @@ public class MoveAlongPath : ScriptableComponent
         [CallerCount(12), CachedScanResults(RefRangeStart = 19521, RefRangeEnd = 19533, XrefRangeStart = 19521, XrefRangeEnd = 19533, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* intPtr = null;
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_path_Public_get_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_path_Public_get_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result != 0 ? new Path(result) : null;
         }
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30687, XrefRangeEnd = 30705, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         set
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_path_Public_set_Void_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_path_Public_set_Void_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -49,10 +49,10 @@ public class MoveAlongPath : ScriptableComponent
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* intPtr = null;
             nint exception;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -63,10 +63,10 @@ public class MoveAlongPath : ScriptableComponent
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* intPtr = null;
             nint exception;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_location_Public_get_Location_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_location_Public_get_Location_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Path.Location*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -75,20 +75,20 @@ public class MoveAlongPath : ScriptableComponent
     [CallerCount(3), CachedScanResults(RefRangeStart = 30712, RefRangeEnd = 30715, XrefRangeStart = 30707, XrefRangeEnd = 30712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnValidate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30715, XrefRangeEnd = 30717, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -98,7 +98,7 @@ public class MoveAlongPath : ScriptableComponent
     {
         nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -131,13 +131,13 @@ public class MoveAlongPath : ScriptableComponent
     {
         get
         {
-            nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__path));
+            nint fieldValue = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__path));
             return fieldValue != 0 ? new Path(fieldValue) : null;
         }
         set
         {
-            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__path)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__path)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -145,12 +145,12 @@ public class MoveAlongPath : ScriptableComponent
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             return *(float*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__distance));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__distance)) = value;
+            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__distance)) = value;
         }
     }
 
@@ -158,12 +158,12 @@ public class MoveAlongPath : ScriptableComponent
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             return *(Path.Location*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__location));
         }
         set
         {
-            *(Path.Location*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__location)) = value;
+            *(Path.Location*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__location)) = value;
         }
     }
 
@@ -171,12 +171,12 @@ public class MoveAlongPath : ScriptableComponent
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             return *(byte*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoPlay)) != (byte)0;
         }
         set
         {
-            *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoPlay)) = value ? (byte)1 : (byte)0;
+            *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoPlay)) = value ? (byte)1 : (byte)0;
         }
     }
 
@@ -184,12 +184,12 @@ public class MoveAlongPath : ScriptableComponent
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             return *(float*)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
+            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
         }
     }
 }

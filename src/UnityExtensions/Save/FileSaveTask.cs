@@ -29,11 +29,11 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			return *(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength));
+			return *(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength));
 		}
 		set
 		{
-			*(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength)) = value;
+			*(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength)) = value;
 		}
 	}
 
@@ -41,7 +41,7 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			IntPtr intPtr = *(nint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer));
+			IntPtr intPtr = *(nint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer));
 			Il2CppStructArray<byte> result;
 			if (!((IntPtr)intPtr != IntPtr.Zero))
 			{
@@ -56,8 +56,8 @@ public class FileSaveTask : SaveTask
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -65,11 +65,11 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			return *(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) != 0;
+			return *(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) != 0;
 		}
 		set
 		{
-			*(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -77,12 +77,12 @@ public class FileSaveTask : SaveTask
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31300, XrefRangeEnd = 31302, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool OnEnqueue(LinkedList<Task> tasks)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)tasks);
-		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnEnqueue_Public_Virtual_Boolean_LinkedList_1_Task_0);
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnqueue_Public_Virtual_Boolean_LinkedList_1_Task_0);
 		IntPtr exception;
-		IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
+		IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(boxedResult);
 	}
@@ -91,10 +91,10 @@ public class FileSaveTask : SaveTask
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31302, XrefRangeEnd = 31313, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void OnStart()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0);
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -102,10 +102,10 @@ public class FileSaveTask : SaveTask
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31313, XrefRangeEnd = 31314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool OnUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Boolean_0);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_Boolean_0);
 		IntPtr exception;
-		IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+		IntPtr boxedResult = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(boxedResult);
 	}
@@ -116,7 +116,7 @@ public class FileSaveTask : SaveTask
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FileSaveTask>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -124,9 +124,9 @@ public class FileSaveTask : SaveTask
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31317, XrefRangeEnd = 31350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void _OnStart_b__4_0()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnStart_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnStart_b__4_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -38,9 +38,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_saveSystem_Private_set_Void_SaveSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_saveSystem_Private_set_Void_SaveSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -74,9 +74,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameSave_Private_set_Void_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gameSave_Private_set_Void_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -100,9 +100,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_directory_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_directory_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -185,7 +185,7 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(fileName);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFullPath_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -198,9 +198,9 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(gameSave);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegistGameSave_Public_Void_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegistGameSave_Public_Void_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -210,9 +210,9 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -223,7 +223,7 @@ namespace UnityExtensions.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             void** param = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,9 +233,9 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Restore_Protected_Virtual_Void_BinaryReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Restore_Protected_Virtual_Void_BinaryReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -245,9 +245,9 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)1];
+            void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Record_Protected_Virtual_Void_BinaryWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Record_Protected_Virtual_Void_BinaryWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -258,7 +258,7 @@ namespace UnityExtensions.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             void** param = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUIMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUIMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -268,10 +268,10 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)2];
+            void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
-            *(IntPtr*)((byte*)ptr + (UIntPtr)1 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToLastAccessedSlotAsync_Public_Void_SaveDescription_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToLastAccessedSlotAsync_Public_Void_SaveDescription_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -281,12 +281,12 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)4];
+            void** ptr = stackalloc void*[4];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)1 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(detail);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)2 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(staticIconId);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)3 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToLastAccessedSlotAsync_Public_Void_String_String_String_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(detail);
+            ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(staticIconId);
+            ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToLastAccessedSlotAsync_Public_Void_String_String_String_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -296,10 +296,10 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)2];
+            void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
-            *(IntPtr*)((byte*)ptr + (UIntPtr)1 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToQueueAsync_Public_Void_SaveDescription_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToQueueAsync_Public_Void_SaveDescription_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -309,12 +309,12 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** ptr = stackalloc void*[(int)(UIntPtr)4];
+            void** ptr = stackalloc void*[4];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)1 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(detail);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)2 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(staticIconId);
-            *(IntPtr*)((byte*)ptr + (UIntPtr)3 * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToQueueAsync_Public_Void_String_String_String_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(detail);
+            ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(staticIconId);
+            ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveToQueueAsync_Public_Void_String_String_String_Action_1_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -842,9 +842,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(description));
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDescription_Public_Abstract_Virtual_New_Void_SaveDescription_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetDescription_Public_Abstract_Virtual_New_Void_SaveDescription_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -887,7 +887,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -934,7 +934,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(r);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__38_1_Internal_SaveId_BinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -959,7 +959,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -969,9 +969,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__0_Internal_Void_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__0_Internal_Void_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -981,9 +981,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__1_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__1_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -993,9 +993,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__2_Internal_Void_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialize_b__2_Internal_Void_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1112,7 +1112,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1122,7 +1122,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Restore_b__0_Internal_Boolean_SaveInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -1171,7 +1171,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1287,7 +1287,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1297,9 +1297,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BeginUIMode_b__1_Internal_Void_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BeginUIMode_b__1_Internal_Void_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1442,7 +1442,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1452,9 +1452,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SaveToSlotAsync_b__0_Internal_Void_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SaveToSlotAsync_b__0_Internal_Void_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1554,7 +1554,7 @@ namespace UnityExtensions.Save
             {
                 IntPtr exc;
                 void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1564,9 +1564,9 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** ptr = stackalloc void*[(int)(UIntPtr)1];
+                void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(task);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UIItemDeleteAsync_b__0_Internal_Void_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UIItemDeleteAsync_b__0_Internal_Void_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

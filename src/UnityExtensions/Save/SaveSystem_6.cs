@@ -46,9 +46,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 
 	public override unsafe SaveTask NewSaveTask()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSaveTask_Protected_Virtual_Final_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSaveTask_Protected_Virtual_Final_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new SaveTask(intPtr3);
@@ -56,9 +56,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 
 	public override unsafe LoadDescriptionTask NewLoadDescriptionTask()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadDescriptionTask_Protected_Virtual_Final_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadDescriptionTask_Protected_Virtual_Final_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new LoadDescriptionTask(intPtr3);
@@ -66,9 +66,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 
 	public override unsafe LoadTask NewLoadTask()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadTask_Protected_Virtual_Final_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadTask_Protected_Virtual_Final_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new LoadTask(intPtr3);
@@ -76,9 +76,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 
 	public override unsafe DeleteTask NewDeleteTask()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewDeleteTask_Protected_Virtual_Final_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewDeleteTask_Protected_Virtual_Final_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new DeleteTask(intPtr3);
@@ -86,9 +86,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 
 	public override unsafe ValidateTask NewValidateTask()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewValidateTask_Protected_Virtual_Final_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewValidateTask_Protected_Virtual_Final_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new ValidateTask(intPtr3);
@@ -98,7 +98,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask, TDeleteTask, TValidateTask>>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

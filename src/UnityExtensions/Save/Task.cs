@@ -46,7 +46,7 @@ namespace UnityExtensions.Save
                 
                 IntPtr* __args = stackalloc IntPtr[1];
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_exception_Protected_set_Void_Exception_0, __this, (void**)__args, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_exception_Protected_set_Void_Exception_0, __this, (void**)__args, out var exc);
                 if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
             }
         }
@@ -89,7 +89,7 @@ namespace UnityExtensions.Save
         public unsafe Task() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Task>.NativeClassPtr)) {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, __this, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, __this, (void**)null, out var exc);
             if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
         static Task()

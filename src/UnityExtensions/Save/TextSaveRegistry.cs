@@ -61,7 +61,7 @@ namespace UnityExtensions.Save
             
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(items);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IList_1_ValueTuple_2_String_ITextSaveItem_0, __this, (void**)__args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IList_1_ValueTuple_2_String_ITextSaveItem_0, __this, (void**)__args, out var exc);
             if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
         [CallerCount(0)]
@@ -72,7 +72,7 @@ namespace UnityExtensions.Save
             
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restore_Protected_Virtual_Final_Void_StreamReader_0, __this, (void**)__args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Restore_Protected_Virtual_Final_Void_StreamReader_0, __this, (void**)__args, out var exc);
             if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
         [CallerCount(0)]
@@ -83,7 +83,7 @@ namespace UnityExtensions.Save
             
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Record_Protected_Virtual_Final_Void_StreamWriter_0, __this, (void**)__args, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Record_Protected_Virtual_Final_Void_StreamWriter_0, __this, (void**)__args, out var exc);
             if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
         [CallerCount(0)]
@@ -92,7 +92,7 @@ namespace UnityExtensions.Save
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_Void_0, __this, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_Void_0, __this, (void**)null, out var exc);
             if (exc != IntPtr.Zero) { Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
         public override unsafe uint approximateSize

@@ -44,7 +44,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualFrom_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualFrom_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -55,7 +55,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		IntPtr* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualTo_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualTo_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -66,7 +66,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 	{
 		IntPtr intPtr;
 		IntPtr** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

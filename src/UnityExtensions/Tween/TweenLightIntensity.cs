@@ -34,7 +34,7 @@ public class TweenLightIntensity : TweenFloat<Light>
     {
         IntPtr exception;
         IntPtr* param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -46,7 +46,7 @@ public class Environment : MonoBehaviour
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_set_instance_Private_Static_set_Void_Environment_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -56,10 +56,10 @@ public class Environment : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33310, XrefRangeEnd = 33314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,10 +68,10 @@ public class Environment : MonoBehaviour
         [CallerCount(0)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -83,10 +83,10 @@ public class Environment : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33334, XrefRangeEnd = 33344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -96,10 +96,10 @@ public class Environment : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33344, XrefRangeEnd = 33358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnValidate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -107,10 +107,10 @@ public class Environment : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33358, XrefRangeEnd = 33360, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -120,7 +120,7 @@ public class Environment : MonoBehaviour
     {
         IntPtr exc = IntPtr.Zero;
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -157,14 +157,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sceneCamera);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sceneCamera);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Camera(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sceneCamera), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sceneCamera), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -172,14 +172,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_skyGradient);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_skyGradient);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Gradient(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_skyGradient), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_skyGradient), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -187,14 +187,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunAndMoon);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunAndMoon);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Transform(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunAndMoon), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunAndMoon), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -202,14 +202,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sun);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sun);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Light(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sun), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sun), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -217,14 +217,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunGradient);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunGradient);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Gradient(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunGradient), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_sunGradient), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -232,14 +232,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moon);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moon);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Light(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moon), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moon), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -247,14 +247,14 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moonGradient);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moonGradient);
             IntPtr fieldValue = *(IntPtr*) address;
             return (fieldValue != IntPtr.Zero) ? new UnityEngine.Gradient(fieldValue) : null;
         }
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moonGradient), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_moonGradient), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -262,12 +262,12 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_timeSpeed);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_timeSpeed);
             return *(float*) address;
         }
         set
         {
-            float* fieldPointer = (float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_timeSpeed));
+            float* fieldPointer = (float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr_timeSpeed));
             *fieldPointer = value;
         }
     }
@@ -276,12 +276,12 @@ public class Environment : MonoBehaviour
     {
         get
         {
-            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr__dayTime);
+            IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr__dayTime);
             return *(float*) address;
         }
         set
         {
-            float* fieldPointer = (float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr__dayTime));
+            float* fieldPointer = (float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Environment.NativeFieldInfoPtr__dayTime));
             *fieldPointer = value;
         }
     }
@@ -296,7 +296,7 @@ public class Environment : MonoBehaviour
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(Environment.NativeFieldInfoPtr__instance_k__BackingField, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_field_static_set_value(Environment.NativeFieldInfoPtr__instance_k__BackingField, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -36,7 +36,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		public unsafe __c__DisplayClass13_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr))
 		{
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -44,10 +44,10 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33608, XrefRangeEnd = 33619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _Init_b__10(LoadTask loadTask)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* num = stackalloc nint[1];
-			*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)loadTask);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__10_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var exc);
+			*num = IL2CPP.Il2CppObjectBaseToPtr(loadTask);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__10_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -55,8 +55,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33619, XrefRangeEnd = 33626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _Init_b__11()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__11_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -64,10 +64,10 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33626, XrefRangeEnd = 33628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _Init_b__12(LoadTask __)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* num = stackalloc nint[1];
-			*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)__);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__12_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var exc);
+			*num = IL2CPP.Il2CppObjectBaseToPtr(__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__12_Internal_Void_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -75,10 +75,10 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33628, XrefRangeEnd = 33629, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _Init_b__13(SaveTask __)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* num = stackalloc nint[1];
-			*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)__);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_Internal_Void_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var exc);
+			*num = IL2CPP.Il2CppObjectBaseToPtr(__);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_Internal_Void_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -108,13 +108,13 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action(intPtr) : null;
 			}
 			set
 			{
-				Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				Il2CppObjectBase obj = this;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -122,13 +122,13 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave));
 				return (intPtr != IntPtr.Zero) ? new BinarySaveRegistry(intPtr) : null;
 			}
 			set
 			{
-				Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				Il2CppObjectBase obj = this;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -136,11 +136,11 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity));
+				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity)) = value;
+				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity)) = value;
 			}
 		}
 
@@ -148,13 +148,13 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<LoadTask>(intPtr) : null;
 			}
 			set
 			{
-				Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				Il2CppObjectBase obj = this;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -162,13 +162,13 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<SaveTask>(intPtr) : null;
 			}
 			set
 			{
-				Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				Il2CppObjectBase obj = this;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -176,13 +176,13 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11));
+				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action(intPtr) : null;
 			}
 			set
 			{
-				Il2CppObjectBase obj = (Il2CppObjectBase)(object)this;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				Il2CppObjectBase obj = this;
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtr(obj), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtr(obj) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -240,7 +240,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -248,8 +248,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33633, XrefRangeEnd = 33635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe float _Init_b__13_1()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_1_Internal_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_1_Internal_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -258,8 +258,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33636, XrefRangeEnd = 33637, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__13_3()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -268,8 +268,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33638, XrefRangeEnd = 33639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__13_5()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_5_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_5_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -278,8 +278,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33650, XrefRangeEnd = 33654, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _Init_b__13_7()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_7_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_7_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -288,10 +288,10 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33654, XrefRangeEnd = 33672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void _Init_b__13_8(string value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* num = stackalloc nint[1];
 			*num = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_8_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)num, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_8_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -299,8 +299,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33672, XrefRangeEnd = 33677, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe string _Init_b__13_9()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_9_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out var exc);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__13_9_Internal_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -349,7 +349,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -364,7 +364,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -379,7 +379,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -394,7 +394,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_2, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -409,7 +409,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_3, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -424,7 +424,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_4, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_4, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -439,7 +439,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_5, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_5, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -454,7 +454,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_6, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_6, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -469,7 +469,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_7, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_7, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -484,7 +484,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_8, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_8, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -499,7 +499,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -564,8 +564,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		set
 		{
 			nint* num = stackalloc nint[1];
-			*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_manager_Private_Static_set_Void_MultiSaveManager_0, IntPtr.Zero, (void**)num, out var exc);
+			*num = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_manager_Private_Static_set_Void_MultiSaveManager_0, IntPtr.Zero, (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -590,8 +590,8 @@ public abstract class GameSave : Il2CppSystem.Object
 		set
 		{
 			nint* num = stackalloc nint[1];
-			*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_options_Private_Static_set_Void_TextSaveRegistry_0, IntPtr.Zero, (void**)num, out var exc);
+			*num = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_options_Private_Static_set_Void_TextSaveRegistry_0, IntPtr.Zero, (void**)num, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -613,8 +613,8 @@ public abstract class GameSave : Il2CppSystem.Object
 	public static unsafe void SaveOptions(Il2CppSystem.Action<SaveTask> callback = null)
 	{
 		nint* num = stackalloc nint[1];
-		*num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveOptions_Public_Static_Void_Action_1_SaveTask_0, IntPtr.Zero, (void**)num, out var exc);
+		*num = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveOptions_Public_Static_Void_Action_1_SaveTask_0, IntPtr.Zero, (void**)num, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -622,7 +622,7 @@ public abstract class GameSave : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 34012, RefRangeEnd = 34015, XrefRangeStart = 34002, XrefRangeEnd = 34012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Wait()
 	{
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wait_Public_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wait_Public_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -642,7 +642,7 @@ public abstract class GameSave : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 34033, RefRangeEnd = 34036, XrefRangeStart = 34019, XrefRangeEnd = 34033, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void OnLoadComplete()
 	{
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadComplete_Public_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadComplete_Public_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -650,7 +650,7 @@ public abstract class GameSave : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34036, XrefRangeEnd = 34049, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void CancelLoadingState()
 	{
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelLoadingState_Private_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelLoadingState_Private_Static_Void_0, IntPtr.Zero, (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -716,7 +716,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__manager_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__manager_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -731,7 +731,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__mainCamera, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__mainCamera, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -746,7 +746,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__options_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__options_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -761,7 +761,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__optionsSaveSystem, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__optionsSaveSystem, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -56,7 +56,7 @@ public class UIDialogState : UIState
 		IntPtr value;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(message);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -66,7 +66,7 @@ public class UIDialogState : UIState
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDialogState>.NativeClassPtr))
 	{
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -126,7 +126,7 @@ public class UIOptionsState : UIState
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -136,7 +136,7 @@ public class UIOptionsState : UIState
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -146,7 +146,7 @@ public class UIOptionsState : UIState
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -156,7 +156,7 @@ public class UIOptionsState : UIState
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPop_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -166,7 +166,7 @@ public class UIOptionsState : UIState
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIOptionsState>.NativeClassPtr))
 	{
 		IntPtr value;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

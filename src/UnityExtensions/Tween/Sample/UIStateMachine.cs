@@ -11,14 +11,14 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     {
         get
         {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_playingState);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_playingState);
             IntPtr objectPointer = *(IntPtr*)fieldAddress.ToPointer();
             return objectPointer == IntPtr.Zero ? null : new PlayingState(objectPointer);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_playingState), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_playingState), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -26,14 +26,14 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     {
         get
         {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_dialogState);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_dialogState);
             IntPtr objectPointer = *(IntPtr*)fieldAddress.ToPointer();
             return objectPointer == IntPtr.Zero ? null : new DialogState(objectPointer);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_dialogState), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_dialogState), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -41,14 +41,14 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     {
         get
         {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_blackScreenAnimation);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_blackScreenAnimation);
             IntPtr objectPointer = *(IntPtr*)fieldAddress.ToPointer();
             return objectPointer == IntPtr.Zero ? null : new TweenPlayer(objectPointer);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_blackScreenAnimation), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.NativeFieldInfoPtr_blackScreenAnimation), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -56,9 +56,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30523, XrefRangeEnd = 30535, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Start()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -66,9 +66,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30535, XrefRangeEnd = 30548, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void PushQuitDialog()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_PushQuitDialog_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_PushQuitDialog_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,7 +77,7 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     public unsafe UIStateMachine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIStateMachine>.NativeClassPtr))
     {
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -88,14 +88,14 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr___4__this);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr___4__this);
                 IntPtr objectPointer = *(IntPtr*)fieldAddress.ToPointer();
                 return objectPointer == IntPtr.Zero ? null : new UIStateMachine(objectPointer);
             }
             set
             {
-                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -103,12 +103,12 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr_levelID);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr_levelID);
                 return *(int*)fieldAddress.ToPointer();
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr_levelID);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIStateMachine.__c__DisplayClass5_0.NativeFieldInfoPtr_levelID);
                 *(int*)fieldAddress.ToPointer() = value;
             }
         }
@@ -118,7 +118,7 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
         public unsafe __c__DisplayClass5_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIStateMachine.__c__DisplayClass5_0>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -126,9 +126,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30491, XrefRangeEnd = 30506, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Method_Internal_Void_PDM_0()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -136,9 +136,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30506, XrefRangeEnd = 30523, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Method_Internal_Void_PDM_1()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(UIStateMachine.__c__DisplayClass5_0.NativeMethodInfoPtr_Method_Internal_Void_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -209,9 +209,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30572, XrefRangeEnd = 30575, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void _Start_b__3_0()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr__Start_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr__Start_b__3_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -219,9 +219,9 @@ public class UIStateMachine : StackStateMachineComponent<UIAnimatedState>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 30575, XrefRangeEnd = 30578, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Method_Private_Void_PDM_0()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UIStateMachine.NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
