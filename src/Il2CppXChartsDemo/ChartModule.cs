@@ -172,8 +172,7 @@ public class ChartModule : Il2CppSystem.Object
 			IntPtr* args = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_panel_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr != IntPtr.Zero) ? new global::UnityEngine.GameObject(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new global::UnityEngine.GameObject(intPtr) : null;
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 19542, XrefRangeEnd = 19543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -198,8 +197,7 @@ public class ChartModule : Il2CppSystem.Object
 			IntPtr* args = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_button_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr != IntPtr.Zero) ? new global::UnityEngine.UI.Button(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new global::UnityEngine.UI.Button(intPtr) : null;
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 19544, XrefRangeEnd = 19545, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

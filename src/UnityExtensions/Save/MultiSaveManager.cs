@@ -20,7 +20,6 @@ namespace UnityExtensions.Save
                 void** param = null;
                 IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_saveSystem_Public_get_SaveSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr = num;
                 SaveSystem result;
                 if (num == IntPtr.Zero)
                 {
@@ -28,7 +27,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new SaveSystem(intPtr);
+                    result = new SaveSystem(num);
                 }
                 return result;
             }
@@ -56,7 +55,6 @@ namespace UnityExtensions.Save
                 void** param = null;
                 IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameSave_Public_get_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr = num;
                 ISave result;
                 if (num == IntPtr.Zero)
                 {
@@ -64,7 +62,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new ISave(intPtr);
+                    result = new ISave(num);
                 }
                 return result;
             }
@@ -911,15 +909,14 @@ namespace UnityExtensions.Save
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     MultiSaveManager.__c result;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new MultiSaveManager.__c(intPtr2);
+                        result = new MultiSaveManager.__c(intPtr);
                     }
                     return result;
                 }

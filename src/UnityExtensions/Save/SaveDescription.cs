@@ -61,7 +61,6 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_dynamicIcon_Public_get_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Texture2D texture2D;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -69,7 +68,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
             }
             else
             {
-                texture2D = new Texture2D(intPtr3);
+                texture2D = new Texture2D(intPtr2);
             }
             return texture2D;
         }

@@ -50,8 +50,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSaveTask_Protected_Virtual_Final_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new SaveTask(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new SaveTask(intPtr2);
 	}
 
 	public override unsafe LoadDescriptionTask NewLoadDescriptionTask()
@@ -60,8 +59,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadDescriptionTask_Protected_Virtual_Final_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new LoadDescriptionTask(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new LoadDescriptionTask(intPtr2);
 	}
 
 	public override unsafe LoadTask NewLoadTask()
@@ -70,8 +68,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadTask_Protected_Virtual_Final_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new LoadTask(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new LoadTask(intPtr2);
 	}
 
 	public override unsafe DeleteTask NewDeleteTask()
@@ -80,8 +77,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewDeleteTask_Protected_Virtual_Final_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new DeleteTask(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new DeleteTask(intPtr2);
 	}
 
 	public override unsafe ValidateTask NewValidateTask()
@@ -90,8 +86,7 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewValidateTask_Protected_Virtual_Final_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new ValidateTask(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new ValidateTask(intPtr2);
 	}
 
 	public unsafe SaveSystem()

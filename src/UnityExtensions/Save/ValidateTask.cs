@@ -19,7 +19,6 @@ namespace UnityExtensions.Save
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_filePaths_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 Il2CppStringArray result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -27,7 +26,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new Il2CppStringArray(intPtr2);
+                    result = new Il2CppStringArray(intPtr);
                 }
                 return result;
             }
@@ -53,7 +52,6 @@ namespace UnityExtensions.Save
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_get_fileExists_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 Il2CppStructArray<bool> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -61,7 +59,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new Il2CppStructArray<bool>(intPtr2);
+                    result = new Il2CppStructArray<bool>(intPtr);
                 }
                 return result;
             }
@@ -130,7 +128,6 @@ namespace UnityExtensions.Save
             get
             {
                 IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValidateTask.NativeFieldInfoPtr__filePaths_k__BackingField));
-                IntPtr intPtr = num;
                 Il2CppStringArray result;
                 if (num == IntPtr.Zero)
                 {
@@ -138,7 +135,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new Il2CppStringArray(intPtr);
+                    result = new Il2CppStringArray(num);
                 }
                 return result;
             }
@@ -154,7 +151,6 @@ namespace UnityExtensions.Save
             get
             {
                 IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValidateTask.NativeFieldInfoPtr__fileExists_k__BackingField));
-                IntPtr intPtr = num;
                 Il2CppStructArray<bool> result;
                 if (num == IntPtr.Zero)
                 {
@@ -162,7 +158,7 @@ namespace UnityExtensions.Save
                 }
                 else
                 {
-                    result = new Il2CppStructArray<bool>(intPtr);
+                    result = new Il2CppStructArray<bool>(num);
                 }
                 return result;
             }

@@ -32,8 +32,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityExtensions_Tween_ITweenFromToWithTarget_get_target_Private_Virtual_Final_New_get_Object_0, intPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 != (IntPtr)0) ? new UnityEngine.Object(intPtr3) : null;
+			return (intPtr2 != (IntPtr)0) ? new UnityEngine.Object(intPtr2) : null;
 		}
 	}
 

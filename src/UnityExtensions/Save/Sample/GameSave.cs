@@ -344,8 +344,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new GameSave.__c(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new GameSave.__c(intPtr) : null;
 			}
 			set
 			{
@@ -359,8 +358,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Action<float>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<float>(intPtr) : null;
 			}
 			set
 			{
@@ -374,8 +372,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_1, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<float>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<float>(intPtr) : null;
 			}
 			set
 			{
@@ -389,8 +386,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_2, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -404,8 +400,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_3, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -419,8 +414,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_4, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -434,8 +428,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_5, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -449,8 +442,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_6, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -464,8 +456,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_7, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<bool>(intPtr) : null;
 			}
 			set
 			{
@@ -479,8 +470,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_8, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Action<string>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<string>(intPtr) : null;
 			}
 			set
 			{
@@ -494,8 +484,7 @@ public abstract class GameSave : Il2CppSystem.Object
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_9, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Func<string>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<string>(intPtr) : null;
 			}
 			set
 			{
@@ -552,12 +541,11 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_manager_Public_Static_get_MultiSaveManager_0, IntPtr.Zero, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = value;
 			if (value == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new MultiSaveManager(intPtr);
+			return new MultiSaveManager(value);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33679, XrefRangeEnd = 33683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -578,12 +566,11 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_options_Public_Static_get_TextSaveRegistry_0, IntPtr.Zero, (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = value;
 			if (value == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new TextSaveRegistry(intPtr);
+			return new TextSaveRegistry(value);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33685, XrefRangeEnd = 33689, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -711,8 +698,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__manager_k__BackingField, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new MultiSaveManager(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new MultiSaveManager(intPtr) : null;
 		}
 		set
 		{
@@ -726,8 +712,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__mainCamera, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new UnityEngine.Camera(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new UnityEngine.Camera(intPtr) : null;
 		}
 		set
 		{
@@ -741,8 +726,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__options_k__BackingField, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new TextSaveRegistry(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new TextSaveRegistry(intPtr) : null;
 		}
 		set
 		{
@@ -756,8 +740,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__optionsSaveSystem, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new SaveSystem(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? new SaveSystem(intPtr) : null;
 		}
 		set
 		{

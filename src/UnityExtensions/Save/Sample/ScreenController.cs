@@ -18,8 +18,7 @@ public class ScreenController : Il2CppSystem.Object
 			nint exc;
 			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_resolutions_Private_Static_get_Il2CppStructArray_1_Vector2Int_0, 0, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
-			return (value == 0) ? null : new Il2CppStructArray<Vector2Int>(intPtr);
+			return (value == 0) ? null : new Il2CppStructArray<Vector2Int>(value);
 		}
 	}
 

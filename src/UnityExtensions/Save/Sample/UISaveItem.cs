@@ -107,15 +107,14 @@ namespace UnityExtensions.Save.Sample
 				{
 					IntPtr intPtr = default(IntPtr);
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					__c result;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new __c(intPtr2);
+						result = new __c(intPtr);
 					}
 					return result;
 				}
@@ -131,15 +130,14 @@ namespace UnityExtensions.Save.Sample
 				{
 					IntPtr intPtr = default(IntPtr);
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Action<SaveTask> result;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new Il2CppSystem.Action<SaveTask>(intPtr2);
+						result = new Il2CppSystem.Action<SaveTask>(intPtr);
 					}
 					return result;
 				}
@@ -155,15 +153,14 @@ namespace UnityExtensions.Save.Sample
 				{
 					IntPtr intPtr = default(IntPtr);
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Action<LoadTask> result;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new Il2CppSystem.Action<LoadTask>(intPtr2);
+						result = new Il2CppSystem.Action<LoadTask>(intPtr);
 					}
 					return result;
 				}
@@ -179,15 +176,14 @@ namespace UnityExtensions.Save.Sample
 				{
 					IntPtr intPtr = default(IntPtr);
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__14_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Action<DeleteTask> result;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new Il2CppSystem.Action<DeleteTask>(intPtr2);
+						result = new Il2CppSystem.Action<DeleteTask>(intPtr);
 					}
 					return result;
 				}
