@@ -23,11 +23,11 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutHorizontalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutHorizontalScope_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutHorizontalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutHorizontalScope_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutHorizontalScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -39,12 +39,12 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(style);
-			ptr[(ulong)((long)sizeof(IntPtr)) / (ulong)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutHorizontalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutHorizontalScope_GUIStyle_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutHorizontalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutHorizontalScope_GUIStyle_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutHorizontalScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -85,11 +85,11 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutVerticalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutVerticalScope_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutVerticalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutVerticalScope_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutVerticalScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -101,12 +101,12 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(style);
-			ptr[(ulong)((long)sizeof(IntPtr)) / (ulong)sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutVerticalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutVerticalScope_GUIStyle_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutVerticalScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutVerticalScope_GUIStyle_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutVerticalScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -146,16 +146,16 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			IntPtr intPtr;
 			fixed (Vector2* scroll = &scrollPosition)
 			{
 				void** ptr = stackalloc void*[2];
 				*ptr = scroll;
 				ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
+				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
 			}
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutScrollViewScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -166,7 +166,7 @@ namespace UnityExtensions
 			{
 				options = new Il2CppReferenceArray<GUILayoutOption>(0L);
 			}
-			IntPtr obj;
+			IntPtr exception;
 			IntPtr intPtr;
 			fixed (Vector2* scroll = &scrollPosition)
 			{
@@ -175,9 +175,9 @@ namespace UnityExtensions
 				ptr[1] = &alwaysShowHorizontal;
 				ptr[2] = &alwaysShowVertical;
 				ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(options);
-				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Boolean_Boolean_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out obj);
+				intPtr = IL2CPP.il2cpp_runtime_invoke(GUILayoutScrollViewScope.NativeMethodInfoPtr_New_Public_Static_GUILayoutScrollViewScope_byref_Vector2_Boolean_Boolean_Il2CppReferenceArray_1_GUILayoutOption_0, IntPtr.Zero, ptr, out exception);
 			}
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(GUILayoutScrollViewScope*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 

@@ -18,9 +18,9 @@ namespace UnityExtensions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_stateCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_stateCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
@@ -67,9 +67,9 @@ namespace UnityExtensions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentStateTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentStateTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
@@ -81,9 +81,9 @@ namespace UnityExtensions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentState_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentState_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
             }
         }
@@ -95,9 +95,9 @@ namespace UnityExtensions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_underState_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_underState_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
             }
         }
@@ -108,9 +108,9 @@ namespace UnityExtensions
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentStateTimeDouble_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_get_currentStateTimeDouble_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
@@ -120,9 +120,9 @@ namespace UnityExtensions
         public unsafe void PopState()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_PopState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_PopState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -130,9 +130,9 @@ namespace UnityExtensions
         public unsafe void PopAllStates()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_PopAllStates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_PopAllStates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -140,27 +140,27 @@ namespace UnityExtensions
         public unsafe void ResetStack()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_ResetStack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr_ResetStack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public override unsafe void OnReset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StackStateMachine<T>.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StackStateMachine<T>.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 26945, RefRangeEnd = 26946, XrefRangeStart = 26940, XrefRangeEnd = 26945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe StackStateMachine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StackStateMachine<T>>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(StackStateMachine<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static unsafe StackStateMachine()

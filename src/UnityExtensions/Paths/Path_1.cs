@@ -20,9 +20,9 @@ namespace UnityExtensions.Paths
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Path<Node>.NativeMethodInfoPtr_get_nodeCount_Public_Virtual_Final_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Path<Node>.NativeMethodInfoPtr_get_nodeCount_Public_Virtual_Final_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
@@ -57,9 +57,9 @@ namespace UnityExtensions.Paths
 		public override unsafe void Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Path<Node>.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Path<Node>.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -69,18 +69,18 @@ namespace UnityExtensions.Paths
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(path1);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(path2);
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Path<N1>.MethodInfoStoreGeneric_Copy_Protected_Static_Void_Path_1_N1_Path_1_N2_0<N2>.Pointer, IntPtr.Zero, (void**)ptr, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(Path<N1>.MethodInfoStoreGeneric_Copy_Protected_Static_Void_Path_1_N1_Path_1_N2_0<N2>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(33)]
 		[CachedScanResults(RefRangeStart = 30927, RefRangeEnd = 30960, XrefRangeStart = 30926, XrefRangeEnd = 30927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Path() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Path<Node>>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Path<Node>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(Path<Node>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static Path()

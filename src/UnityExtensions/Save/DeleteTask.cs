@@ -16,9 +16,9 @@ namespace UnityExtensions.Save
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_get_filePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_get_filePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(1)]
@@ -26,11 +26,11 @@ namespace UnityExtensions.Save
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         public override unsafe Task.Type type
@@ -40,9 +40,9 @@ namespace UnityExtensions.Save
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeleteTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DeleteTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Task.Type*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
@@ -50,9 +50,9 @@ namespace UnityExtensions.Save
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DeleteTask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeleteTask>.NativeClassPtr))
         {
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(DeleteTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static DeleteTask()
         {

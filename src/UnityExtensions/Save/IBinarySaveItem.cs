@@ -26,11 +26,11 @@ public class IBinarySaveItem : Il2CppObjectBase
     public unsafe virtual void Restore(Il2CppSystem.IO.BinaryReader reader)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* num = stackalloc IntPtr[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(reader);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Restore_Public_Abstract_Virtual_New_Void_BinaryReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Restore_Public_Abstract_Virtual_New_Void_BinaryReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     // Record
@@ -38,11 +38,11 @@ public class IBinarySaveItem : Il2CppObjectBase
     public unsafe virtual void Record(Il2CppSystem.IO.BinaryWriter writer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* num = stackalloc IntPtr[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(writer);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Record_Public_Abstract_Virtual_New_Void_BinaryWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Record_Public_Abstract_Virtual_New_Void_BinaryWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     // Reset
@@ -50,9 +50,9 @@ public class IBinarySaveItem : Il2CppObjectBase
     public unsafe virtual void Reset()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBinarySaveItem.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static IBinarySaveItem()

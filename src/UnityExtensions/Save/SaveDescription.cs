@@ -58,9 +58,9 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_dynamicIcon_Public_get_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_dynamicIcon_Public_get_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Texture2D texture2D;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -79,9 +79,9 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* val = stackalloc IntPtr[1];
             *val = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_set_dynamicIcon_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val, out intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_set_dynamicIcon_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -93,9 +93,9 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_approximateSize_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_approximateSize_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
@@ -106,9 +106,9 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
     public unsafe void DestroyDynamicIcon()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_DestroyDynamicIcon_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_DestroyDynamicIcon_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     // FromBuffer
@@ -117,11 +117,11 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
     public unsafe void FromBuffer(Il2CppStructArray<byte> buffer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exception;
         IntPtr* num = stackalloc IntPtr[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_FromBuffer_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_FromBuffer_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     // Dispose
@@ -130,9 +130,9 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
     public unsafe void Dispose()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static SaveDescription()

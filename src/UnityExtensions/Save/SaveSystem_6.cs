@@ -27,9 +27,9 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 	{
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_TSaveSystem_0, IntPtr.Zero, (void**)null, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_TSaveSystem_0, IntPtr.Zero, (void**)null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<TSaveSystem>(intPtr2, false, true);
 		}
 	}
@@ -47,54 +47,54 @@ public class SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask,
 	public override unsafe SaveTask NewSaveTask()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSaveTask_Protected_Virtual_Final_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSaveTask_Protected_Virtual_Final_SaveTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : new SaveTask(intPtr2);
 	}
 
 	public override unsafe LoadDescriptionTask NewLoadDescriptionTask()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadDescriptionTask_Protected_Virtual_Final_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadDescriptionTask_Protected_Virtual_Final_LoadDescriptionTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : new LoadDescriptionTask(intPtr2);
 	}
 
 	public override unsafe LoadTask NewLoadTask()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadTask_Protected_Virtual_Final_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewLoadTask_Protected_Virtual_Final_LoadTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : new LoadTask(intPtr2);
 	}
 
 	public override unsafe DeleteTask NewDeleteTask()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewDeleteTask_Protected_Virtual_Final_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewDeleteTask_Protected_Virtual_Final_DeleteTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : new DeleteTask(intPtr2);
 	}
 
 	public override unsafe ValidateTask NewValidateTask()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewValidateTask_Protected_Virtual_Final_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewValidateTask_Protected_Virtual_Final_ValidateTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : new ValidateTask(intPtr2);
 	}
 
 	public unsafe SaveSystem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveSystem<TSaveSystem, TSaveTask, TLoadDescriptionTask, TLoadTask, TDeleteTask, TValidateTask>>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static SaveSystem()

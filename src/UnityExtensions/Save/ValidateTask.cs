@@ -35,11 +35,11 @@ namespace UnityExtensions.Save
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_filePaths_Internal_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_filePaths_Internal_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         public unsafe Il2CppStructArray<bool> fileExists
@@ -68,11 +68,11 @@ namespace UnityExtensions.Save
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_fileExists_Internal_set_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr_set_fileExists_Internal_set_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         public override unsafe Task.Type type
@@ -82,9 +82,9 @@ namespace UnityExtensions.Save
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValidateTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValidateTask.NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Task.Type*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
@@ -92,9 +92,9 @@ namespace UnityExtensions.Save
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ValidateTask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValidateTask>.NativeClassPtr))
         {
-            IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(ValidateTask.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ValidateTask()

@@ -19,10 +19,10 @@ public class TweenQuaternion<TTarget> : TweenFromTo<Quaternion, TTarget> where T
 	public unsafe TweenQuaternion()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenQuaternion<TTarget>>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static TweenQuaternion()

@@ -22,10 +22,10 @@ public class TweenVector2<TTarget> : TweenFromTo<Vector2, TTarget> where TTarget
 	public unsafe TweenVector2()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenVector2<TTarget>>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exception;
 		IntPtr** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static TweenVector2()

@@ -53,11 +53,11 @@ public class UIDialogState : UIState
 	public unsafe void SetMessage(string message)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr value;
+		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(33)]
@@ -65,9 +65,9 @@ public class UIDialogState : UIState
 	public unsafe UIDialogState()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDialogState>.NativeClassPtr))
 	{
-		IntPtr value;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static UIDialogState()

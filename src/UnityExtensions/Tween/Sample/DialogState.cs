@@ -20,31 +20,31 @@ namespace UnityExtensions.Tween.Sample
         public unsafe void SetText(string text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void OnOKClick()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_OnOKClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_OnOKClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(165)]
         [CachedScanResults(RefRangeStart = 27347, RefRangeEnd = 27512, XrefRangeStart = 27347, XrefRangeEnd = 27512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DialogState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogState>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static DialogState()

@@ -19,10 +19,10 @@ namespace UnityExtensions.Tween.Sample
         [CachedScanResults(RefRangeStart = 27347, RefRangeEnd = 27512, XrefRangeStart = 27347, XrefRangeEnd = 27512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe PlayingState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayingState>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(PlayingState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(PlayingState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static PlayingState()
