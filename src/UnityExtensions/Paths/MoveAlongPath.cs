@@ -26,9 +26,8 @@ public class MoveAlongPath : ScriptableComponent
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* intPtr = null;
             nint exception;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_path_Public_get_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_path_Public_get_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result != 0 ? new Path(result) : null;
         }
@@ -50,9 +49,8 @@ public class MoveAlongPath : ScriptableComponent
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* intPtr = null;
             nint exception;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -64,9 +62,8 @@ public class MoveAlongPath : ScriptableComponent
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* intPtr = null;
             nint exception;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_location_Public_get_Location_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_location_Public_get_Location_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Path.Location*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -76,9 +73,8 @@ public class MoveAlongPath : ScriptableComponent
     public unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,9 +82,8 @@ public class MoveAlongPath : ScriptableComponent
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -96,9 +91,8 @@ public class MoveAlongPath : ScriptableComponent
     public unsafe MoveAlongPath()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr))
     {
-        nint* intPtr = null;
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

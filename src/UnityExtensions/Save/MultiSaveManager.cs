@@ -17,8 +17,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_saveSystem_Public_get_SaveSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_saveSystem_Public_get_SaveSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 SaveSystem result;
                 if (num == IntPtr.Zero)
@@ -52,8 +51,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameSave_Public_get_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameSave_Public_get_ISave_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 ISave result;
                 if (num == IntPtr.Zero)
@@ -87,8 +85,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_directory_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_directory_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -112,8 +109,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_queueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_queueCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -127,8 +123,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasTask_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasTask_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -142,8 +137,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasLastAccessedRecord_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasLastAccessedRecord_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -156,8 +150,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_slotCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_slotCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -170,8 +163,7 @@ namespace UnityExtensions.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                void** param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_queueCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_queueCapacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -220,8 +212,7 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -255,8 +246,7 @@ namespace UnityExtensions.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUIMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndUIMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -884,8 +874,7 @@ namespace UnityExtensions.Save
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -955,8 +944,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass42_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass42_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1108,8 +1096,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass44_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass44_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1167,8 +1154,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass46_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass46_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1283,8 +1269,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass46_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass46_1>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1438,8 +1423,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass52_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass52_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1550,8 +1534,7 @@ namespace UnityExtensions.Save
             public unsafe __c__DisplayClass64_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiSaveManager.__c__DisplayClass64_0>.NativeClassPtr))
             {
                 IntPtr exc;
-                void** param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

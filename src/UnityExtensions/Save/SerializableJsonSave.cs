@@ -20,8 +20,7 @@ namespace UnityExtensions.Save {
       get {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void** args = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_data_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_data_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.PointerToValueGeneric<T>(result, false, true);
       }
@@ -55,9 +54,8 @@ namespace UnityExtensions.Save {
     public override unsafe void Reset() {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      void** args = null;
       IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0);
-      IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -76,8 +74,7 @@ namespace UnityExtensions.Save {
     [CachedScanResults(RefRangeStart = 1, RefRangeEnd = 654, XrefRangeStart = 1, XrefRangeEnd = 654, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe SerializableJsonSave() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializableJsonSave<T>>.NativeClassPtr)) {
       IntPtr exception;
-      void** args = null;
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

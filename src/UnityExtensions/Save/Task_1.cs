@@ -13,9 +13,8 @@ namespace UnityExtensions.Save
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr* arguments = null;
 				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Task<T>.NativeMethodInfoPtr_get_callback_Internal_get_Action_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Task<T>.NativeMethodInfoPtr_get_callback_Internal_get_Action_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Action<T>(result);
 			}
@@ -37,10 +36,9 @@ namespace UnityExtensions.Save
 		public override unsafe void OnComplete()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* arguments = null;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task<T>.NativeMethodInfoPtr_OnComplete_Public_Virtual_Void_0);
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -48,9 +46,8 @@ namespace UnityExtensions.Save
 		[CachedScanResults(RefRangeStart = 32943, RefRangeEnd = 32953, XrefRangeStart = 32938, XrefRangeEnd = 32943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe Task() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Task<T>>.NativeClassPtr))
 		{
-			IntPtr* arguments = null;
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(Task<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Task<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -16,8 +16,7 @@ namespace UnityExtensions.Tween
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(TweenFromTo<T>.NativeMethodInfoPtr_SwapFromWithTo_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(TweenFromTo<T>.NativeMethodInfoPtr_SwapFromWithTo_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -26,8 +25,7 @@ namespace UnityExtensions.Tween
 		public unsafe TweenFromTo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenFromTo<T>>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(TweenFromTo<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(TweenFromTo<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

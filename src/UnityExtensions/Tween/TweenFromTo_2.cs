@@ -29,8 +29,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityExtensions_Tween_ITweenFromToWithTarget_get_target_Private_Virtual_Final_New_get_Object_0, intPtr, (void**)ptr, out exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnityExtensions_Tween_ITweenFromToWithTarget_get_target_Private_Virtual_Final_New_get_Object_0, intPtr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr2 != (IntPtr)0) ? new UnityEngine.Object(intPtr2) : null;
 		}
@@ -42,8 +41,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualFrom_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualFrom_Public_Virtual_Final_New_Void_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -53,8 +51,7 @@ public class TweenFromTo<TValue, TTarget> : TweenUnmanaged<TValue> where TValue 
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualTo_Public_Virtual_Final_New_Void_0, intPtr, (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LetCurrentEqualTo_Public_Virtual_Final_New_Void_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -34,8 +34,7 @@ public unsafe class TweenMultiSubPlayerStepByStep : TweenFromTo<float>
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29233, XrefRangeEnd = 29236, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public TweenMultiSubPlayerStepByStep() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenMultiSubPlayerStepByStep>.NativeClassPtr))
     {
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -17,8 +17,7 @@ public unsafe class TweenRectTransformAnchoredPosition : TweenVector2<RectTransf
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = null;
-            IntPtr @object = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_current_Public_Virtual_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+            IntPtr @object = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_current_Public_Virtual_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Vector2*)IL2CPP.il2cpp_object_unbox(@object);
         }
@@ -28,8 +27,7 @@ public unsafe class TweenRectTransformAnchoredPosition : TweenVector2<RectTransf
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29259, XrefRangeEnd = 29262, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public TweenRectTransformAnchoredPosition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenRectTransformAnchoredPosition>.NativeClassPtr))
     {
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

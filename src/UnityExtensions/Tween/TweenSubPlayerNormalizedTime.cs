@@ -16,8 +16,7 @@ public unsafe class TweenSubPlayerNormalizedTime : TweenFloat<TweenPlayer>
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = null;
-            IntPtr @object = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_current_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+            IntPtr @object = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_current_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(@object);
         }
@@ -27,8 +26,7 @@ public unsafe class TweenSubPlayerNormalizedTime : TweenFloat<TweenPlayer>
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 29164, XrefRangeEnd = 29167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public TweenSubPlayerNormalizedTime() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenSubPlayerNormalizedTime>.NativeClassPtr))
     {
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -16,8 +16,7 @@ namespace UnityExtensions.Tween
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr* intPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TweenUnmanaged<T>.NativeMethodInfoPtr_get_current_Public_Abstract_Virtual_New_get_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TweenUnmanaged<T>.NativeMethodInfoPtr_get_current_Public_Abstract_Virtual_New_get_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 			}
@@ -28,8 +27,7 @@ namespace UnityExtensions.Tween
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr_LetFromEqualCurrent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr_LetFromEqualCurrent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -38,8 +36,7 @@ namespace UnityExtensions.Tween
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr_LetToEqualCurrent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr_LetToEqualCurrent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -48,8 +45,7 @@ namespace UnityExtensions.Tween
 		public unsafe TweenUnmanaged() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TweenUnmanaged<T>>.NativeClassPtr))
         {
 			IntPtr exc = IntPtr.Zero;
-			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(TweenUnmanaged<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

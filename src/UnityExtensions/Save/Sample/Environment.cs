@@ -35,8 +35,7 @@ public class Environment : MonoBehaviour
         get
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_instance_Public_Static_get_Environment_0, IntPtr.Zero, (void**) args, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_instance_Public_Static_get_Environment_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (ret != IntPtr.Zero) ? new Environment(ret) : null;
         }
@@ -58,8 +57,7 @@ public class Environment : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -70,8 +68,7 @@ public class Environment : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -85,8 +82,7 @@ public class Environment : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_get_dayTimeDescription_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -98,8 +94,7 @@ public class Environment : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,8 +104,7 @@ public class Environment : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,8 +113,7 @@ public class Environment : MonoBehaviour
     public unsafe Environment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Environment>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Environment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -32,8 +32,7 @@ namespace UnityExtensions.Tween.Sample
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_OnOKClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr_OnOKClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -42,8 +41,7 @@ namespace UnityExtensions.Tween.Sample
         public unsafe DialogState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogState>.NativeClassPtr))
         {
             IntPtr exception;
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(DialogState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -20,8 +20,7 @@ namespace UnityExtensions.Tween.Sample
         public unsafe PlayingState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayingState>.NativeClassPtr))
         {
             IntPtr exception;
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(PlayingState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(PlayingState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
