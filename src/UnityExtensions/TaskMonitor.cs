@@ -34,7 +34,7 @@ namespace UnityExtensions
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(TaskMonitor.NativeFieldInfoPtr__ids, (void*)(&intPtr));
 				Dictionary<IAsyncResult, int> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -57,7 +57,7 @@ namespace UnityExtensions
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(TaskMonitor.NativeFieldInfoPtr__items, (void*)(&intPtr));
 				LinkedList<TaskMonitor.Item> result;
-				if ((IntPtr)intPtr == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -202,7 +202,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.Item.NativeFieldInfoPtr_task));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					IAsyncResult result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -226,7 +226,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.Item.NativeFieldInfoPtr_update));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<IAsyncResult> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -250,7 +250,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.Item.NativeFieldInfoPtr_completed));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<IAsyncResult> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -308,7 +308,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.__c__DisplayClass5_0.NativeFieldInfoPtr_completed));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<global::Il2CppSystem.Threading.Tasks.Task> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -332,7 +332,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.__c__DisplayClass5_0.NativeFieldInfoPtr_update));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<global::Il2CppSystem.Threading.Tasks.Task> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -421,7 +421,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.__c__DisplayClass6_0<TResult>.NativeFieldInfoPtr_completed));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<global::Il2CppSystem.Threading.Tasks.Task<TResult>> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -445,7 +445,7 @@ namespace UnityExtensions
 					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(TaskMonitor.__c__DisplayClass6_0<TResult>.NativeFieldInfoPtr_update));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Action<global::Il2CppSystem.Threading.Tasks.Task<TResult>> result;
-					if ((IntPtr)intPtr2 == IntPtr.Zero)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

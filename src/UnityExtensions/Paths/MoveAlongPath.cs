@@ -98,9 +98,9 @@ public class MoveAlongPath : ScriptableComponent
 
     static MoveAlongPath()
     {
-        nint iL2CPP = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Paths", "MoveAlongPath");
-        Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr = iL2CPP;
-        IL2CPP.il2cpp_runtime_class_init(iL2CPP);
+        nint classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityExtensions.Paths", "MoveAlongPath");
+        Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr = classPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr__path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr, "_path");
         NativeFieldInfoPtr__distance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr, "_distance");
         NativeFieldInfoPtr__location = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MoveAlongPath>.NativeClassPtr, "_location");

@@ -33,9 +33,8 @@ namespace UnityExtensions.Paths
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Path<Node>.NativeFieldInfoPtr__nodes));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				bool flag = intPtr2 == (IntPtr)0;
 				List<Node> result;
-				if (flag)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -25,7 +25,7 @@ public sealed partial class BinarySaveRegistry : BinarySave
 	{
 		get
 		{
-			nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items));
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items));
 			nint pointer = *(nint*)address;
 			Il2CppSystem.Collections.Generic.IList<IBinarySaveItem> result;
 			if (pointer == 0)

@@ -29,11 +29,11 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			return *(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength));
 		}
 		set
 		{
-			*(int*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionLength)) = value;
 		}
 	}
 
@@ -41,16 +41,15 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			IntPtr intPtr = *(nint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer));
+			IntPtr intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__descriptionBuffer));
 			Il2CppStructArray<byte> result;
-			if (!((IntPtr)intPtr != IntPtr.Zero))
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppStructArray<byte> il2CppStructArray = new Il2CppStructArray<byte>(intPtr);
-				result = il2CppStructArray;
+				result = new Il2CppStructArray<byte>(intPtr);
 			}
 			return result;
 		}
@@ -65,11 +64,11 @@ public class FileSaveTask : SaveTask
 	{
 		get
 		{
-			return *(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) != 0;
 		}
 		set
 		{
-			*(byte*)(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__completed)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

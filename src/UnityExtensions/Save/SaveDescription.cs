@@ -59,7 +59,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_dynamicIcon_Public_get_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_get_dynamicIcon_Public_get_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             Texture2D texture2D;
             if (intPtr2 == IntPtr.Zero)
@@ -80,7 +80,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
             IntPtr* val = stackalloc IntPtr[1];
             *val = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_set_dynamicIcon_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val, out exception);
+            IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_set_dynamicIcon_Public_set_Void_Texture2D_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)val, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -94,7 +94,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_get_approximateSize_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_get_approximateSize_Public_Virtual_Final_New_get_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -107,7 +107,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_DestroyDynamicIcon_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_DestroyDynamicIcon_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -120,7 +120,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
         IntPtr exception;
         IntPtr* num = stackalloc IntPtr[1];
         *num = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_FromBuffer_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exception);
+        IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_FromBuffer_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)num, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -131,7 +131,7 @@ public sealed class SaveDescription : Il2CppSystem.ValueType
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)SaveDescription.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(SaveDescription.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -33,7 +33,7 @@ public class TextSaveField<T> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__setValue));
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__setValue));
 			nint pointer = *(nint*)address;
 			Il2CppSystem.Action<T> result;
 			if (pointer == 0)
@@ -57,7 +57,7 @@ public class TextSaveField<T> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getValue));
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getValue));
 			nint pointer = *(nint*)address;
 			Il2CppSystem.Func<T> result;
 			if (pointer == 0)
@@ -81,7 +81,7 @@ public class TextSaveField<T> : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__defaultValue));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__defaultValue));
 			return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}

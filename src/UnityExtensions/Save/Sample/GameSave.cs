@@ -108,7 +108,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete));
+				nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onComplete));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action(intPtr) : null;
 			}
 			set
@@ -122,7 +122,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave));
+				nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSave));
 				return (intPtr != IntPtr.Zero) ? new BinarySaveRegistry(intPtr) : null;
 			}
 			set
@@ -136,11 +136,11 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity));
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queueCapacity)) = value;
 			}
 		}
 
@@ -148,7 +148,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12));
+				nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__12));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<LoadTask>(intPtr) : null;
 			}
 			set
@@ -162,7 +162,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13));
+				nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__13));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action<SaveTask>(intPtr) : null;
 			}
 			set
@@ -176,7 +176,7 @@ public abstract class GameSave : Il2CppSystem.Object
 		{
 			get
 			{
-				nint intPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11));
+				nint intPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___9__11));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Action(intPtr) : null;
 			}
 			set

@@ -56,7 +56,7 @@ public class Player : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_Player_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return ((IntPtr)intPtr == IntPtr.Zero) ? null : new Player(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Player(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34051, XrefRangeEnd = 34055, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -80,7 +80,7 @@ public class Player : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_area_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return ((IntPtr)intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -261,7 +261,7 @@ public class Player : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__instance_k__BackingField, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__instance_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
