@@ -24,29 +24,19 @@ namespace UnityExtensions.Save
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19406, RefRangeEnd = 19411, XrefRangeStart = 19406, XrefRangeEnd = 19411, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_get_filePath_Public_get_String_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(VirtualMethodCallResult0);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_filePath_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19412, RefRangeEnd = 19413, XrefRangeStart = 19412, XrefRangeEnd = 19413, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = stackalloc System.IntPtr[1];
-                *VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return ;
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_filePath_Internal_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         
@@ -56,35 +46,19 @@ namespace UnityExtensions.Save
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19413, RefRangeEnd = 19416, XrefRangeStart = 19413, XrefRangeEnd = 19416, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_get_save_Public_get_ISave_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                System.IntPtr VirtualMethodCallResult0Tmp0 = VirtualMethodCallResult0;
-                UnityExtensions.Save.ISave VirtualMethodCallResult0Tmp1;
-                if (VirtualMethodCallResult0 == System.IntPtr.Zero)
-                    VirtualMethodCallResult0Tmp1 = default(UnityExtensions.Save.ISave);
-                else
-                    VirtualMethodCallResult0Tmp1 = new UnityExtensions.Save.ISave(VirtualMethodCallResult0Tmp0);
-                return VirtualMethodCallResult0Tmp1;
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_save_Public_get_ISave_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == System.IntPtr.Zero ? null : new UnityExtensions.Save.ISave(result);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_set_save_Internal_set_Void_ISave_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = stackalloc System.IntPtr[1];
-                *VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return ;
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_save_Internal_set_Void_ISave_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         
@@ -94,14 +68,9 @@ namespace UnityExtensions.Save
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19534, RefRangeEnd = 19535, XrefRangeStart = 19534, XrefRangeEnd = 19535, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_get_autoReset_Public_get_Boolean_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(VirtualMethodCallResult0);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_autoReset_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -111,35 +80,19 @@ namespace UnityExtensions.Save
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 19535, RefRangeEnd = 19542, XrefRangeStart = 19535, XrefRangeEnd = 19542, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_get_dataBuffer_Public_get_Il2CppStructArray_1_Byte_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                System.IntPtr VirtualMethodCallResult0Tmp0 = VirtualMethodCallResult0;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> VirtualMethodCallResult0Tmp1;
-                if (VirtualMethodCallResult0 == System.IntPtr.Zero)
-                    VirtualMethodCallResult0Tmp1 = default(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>);
-                else
-                    VirtualMethodCallResult0Tmp1 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(VirtualMethodCallResult0Tmp0);
-                return VirtualMethodCallResult0Tmp1;
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dataBuffer_Public_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == System.IntPtr.Zero ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(result);
             }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var VirtualMethodCallTmp0 = NativeMethodInfoPtr_set_dataBuffer_Protected_set_Void_Il2CppStructArray_1_Byte_0;
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = stackalloc System.IntPtr[1];
-                *VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return ;
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_dataBuffer_Protected_set_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         
@@ -149,14 +102,9 @@ namespace UnityExtensions.Save
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 33129, RefRangeEnd = 33140, XrefRangeStart = 33129, XrefRangeEnd = 33129, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var VirtualMethodCallTmp0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0);
-                var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-                System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-                
-                VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-                return *(UnityExtensions.Save.Task.Type*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(VirtualMethodCallResult0);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_type_Public_Virtual_get_Type_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(UnityExtensions.Save.Task.Type*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -164,28 +112,16 @@ namespace UnityExtensions.Save
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 33140, XrefRangeEnd = 33166, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnComplete()
         {
-            var VirtualMethodCallTmp0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnComplete_Public_Virtual_Void_0);
-            var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-            System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-            
-            VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-            return ;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnComplete_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe LoadTask() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LoadTask>.NativeClassPtr))
         {
-            var VirtualMethodCallTmp0 = NativeMethodInfoPtr__ctor_Protected_Void_0;
-            var VirtualMethodCallTmp1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr VirtualMethodCallResult0 = default(System.IntPtr);
-            System.IntPtr* VirtualMethodCallArgs0 = (System.IntPtr*) 0;
-            
-            VirtualMethodCallResult0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualMethodCallTmp0, VirtualMethodCallTmp1, (void**) VirtualMethodCallArgs0, out var ExceptionCheckTmp0);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ExceptionCheckTmp0);
-            return ;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         static LoadTask()
@@ -211,22 +147,20 @@ namespace UnityExtensions.Save
         
         public LoadTask(System.IntPtr pointer) : base(pointer)
         {
-            return ;
         }
         
         public unsafe string _filePath_k__BackingField
         {
             get
             {
-                System.IntPtr VirtualMethodCallArgs0 = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__filePath_k__BackingField));
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) VirtualMethodCallArgs0);
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__filePath_k__BackingField));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldAddress);
             }
             
             set
             {
-                System.IntPtr VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(VirtualMethodCallArgs0, (System.IntPtr)((byte*)VirtualMethodCallArgs0 + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__filePath_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                return ;
+                System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)instance + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__filePath_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -234,22 +168,20 @@ namespace UnityExtensions.Save
         {
             get
             {
-                System.IntPtr VirtualMethodCallArgs0 = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__save_k__BackingField));
-                System.IntPtr ValueReferenceFromParam = *(System.IntPtr*) VirtualMethodCallArgs0;
-                System.IntPtr ValueReferenceFromParamTmp0 = ValueReferenceFromParam;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__save_k__BackingField));
+                System.IntPtr objectPointer = *(System.IntPtr*) fieldAddress;
                 UnityExtensions.Save.ISave ValueReferenceFromParamTmp1;
-                if (ValueReferenceFromParam == System.IntPtr.Zero)
+                if (objectPointer == System.IntPtr.Zero)
                     ValueReferenceFromParamTmp1 = default(UnityExtensions.Save.ISave);
                 else
-                    ValueReferenceFromParamTmp1 = new UnityExtensions.Save.ISave(ValueReferenceFromParamTmp0);
+                    ValueReferenceFromParamTmp1 = new UnityExtensions.Save.ISave(objectPointer);
                 return ValueReferenceFromParamTmp1;
             }
             
             set
             {
-                System.IntPtr VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(VirtualMethodCallArgs0, (System.IntPtr)((byte*)VirtualMethodCallArgs0 + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__save_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                return ;
+                System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)instance + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__save_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -257,15 +189,14 @@ namespace UnityExtensions.Save
         {
             get
             {
-                System.IntPtr VirtualMethodCallArgs0 = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoReset_k__BackingField));
-                return *(bool*)VirtualMethodCallArgs0;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoReset_k__BackingField));
+                return *(bool*)fieldAddress;
             }
             
             set
             {
-                System.IntPtr VirtualMethodCallTmp0 = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoReset_k__BackingField));
-                *(bool*)VirtualMethodCallTmp0 = value;
-                return ;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__autoReset_k__BackingField));
+                *(bool*)fieldAddress = value;
             }
         }
         
@@ -273,22 +204,20 @@ namespace UnityExtensions.Save
         {
             get
             {
-                System.IntPtr VirtualMethodCallArgs0 = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataBuffer_k__BackingField));
-                System.IntPtr ValueReferenceFromParam = *(System.IntPtr*) VirtualMethodCallArgs0;
-                System.IntPtr ValueReferenceFromParamTmp0 = ValueReferenceFromParam;
+                System.IntPtr fieldAddress = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataBuffer_k__BackingField));
+                System.IntPtr objectPointer = *(System.IntPtr*) fieldAddress;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> ValueReferenceFromParamTmp1;
-                if (ValueReferenceFromParam == System.IntPtr.Zero)
+                if (objectPointer == System.IntPtr.Zero)
                     ValueReferenceFromParamTmp1 = default(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>);
                 else
-                    ValueReferenceFromParamTmp1 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(ValueReferenceFromParamTmp0);
+                    ValueReferenceFromParamTmp1 = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(objectPointer);
                 return ValueReferenceFromParamTmp1;
             }
             
             set
             {
-                System.IntPtr VirtualMethodCallArgs0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(VirtualMethodCallArgs0, (System.IntPtr)((byte*)VirtualMethodCallArgs0 + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataBuffer_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-                return ;
+                System.IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (System.IntPtr)((byte*)instance + (System.Int32)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dataBuffer_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
